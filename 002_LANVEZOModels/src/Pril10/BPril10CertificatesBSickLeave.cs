@@ -1,0 +1,100 @@
+namespace LANVEZO.Models.Pril10 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class BPril10CertificatesBSickLeave {
+        
+        private string sickNumberField;
+        
+        private string monthField;
+        
+        private string yearField;
+        
+        private string fromDayField;
+        
+        private string toDayField;
+        
+        private string daysField;
+        
+        private string hoursField;
+        
+        private string personalLegalWorkHoursField;
+        
+        public string SickNumber {
+            get {
+                return this.sickNumberField;
+            }
+            set {
+                this.sickNumberField = value;
+            }
+        }
+        
+        public string Month {
+            get {
+                return this.monthField;
+            }
+            set {
+                this.monthField = value;
+            }
+        }
+        
+        public string Year {
+            get {
+                return this.yearField;
+            }
+            set {
+                this.yearField = value;
+            }
+        }
+        
+        public string FromDay {
+            get {
+                return this.fromDayField;
+            }
+            set {
+                this.fromDayField = value;
+            }
+        }
+        
+        public string ToDay {
+            get {
+                return this.toDayField;
+            }
+            set {
+                this.toDayField = value;
+            }
+        }
+        
+        public string Days {
+            get {
+                return this.daysField;
+            }
+            set {
+                this.daysField = value;
+            }
+        }
+        
+        public string Hours {
+            get {
+                return this.hoursField;
+            }
+            set {
+                this.hoursField = value;
+            }
+        }
+        
+        public string PersonalLegalWorkHours {
+            get {
+                return this.personalLegalWorkHoursField;
+            }
+            set {
+                this.personalLegalWorkHoursField = value;
+            }
+        }
+    }
+}

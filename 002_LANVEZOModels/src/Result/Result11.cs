@@ -1,0 +1,200 @@
+namespace LANVEZO.Models.Result {
+    using System;
+    using System.Linq;
+    using System.Text;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using System.IO;
+
+    /// <summary>
+    /// Typical result structure for incoming application case 11, application and changes
+    /// </summary>
+    [XmlRoot(ElementName = "Result")]
+    public class Result11 {
+        /// <summary>
+        /// Type of the document, i.ex. Application: 1, Application correction: 2, etc.
+        /// </summary>
+        public int TypeOfDocument { get; set; }
+
+        /// <summary>
+        /// Result sent bundled with the Insurer;s presentation message
+        /// </summary>
+        [XmlElement(ElementName = "LANVEZO")]
+        public LANVEZO LANVEZO_Answer { get; set; }
+
+        /// <summary>
+        /// Result sent bundled with the Insurer;s presentation message
+        /// </summary>
+        public Insurer Insurer { get; set; }
+
+        /// <summary>
+        /// Returned result with accepted and rejected requests
+        /// </summary>
+        public Documents11 Documents { get; set; }
+
+        /// <summary>
+        /// Returned result with accepted and rejected requests
+        /// </summary>
+        public DocumentsChanged11 DocumentsChanged { get; set; }
+
+        /// <summary>
+        /// Some errors from pre-checks in the LANVEZO on the presentation package
+        /// </summary>
+        public SubmissionErrorsType SubmissionErrors { get; set; }
+
+        /// <summary>
+        /// Status of the processed document
+        /// </summary>
+        public Error DocumentStatus { get; set; }
+
+        /// <summary>
+        /// Standard constructor
+        /// </summary>
+        public Result11() {
+            // Marks this result as case 11, while Result10 starts at 1. Deserialization overwrites
+            // the value when the XML has the element.
+            TypeOfDocument = 2;
+            DocumentStatus = new Error();
+
+            // Every child object is created here, so IsValid and the Total getters work on a fresh
+            // object. Elements missing from a deserialized reply keep these empty defaults.
+            this.Documents = new Documents11();
+            this.DocumentsChanged = new DocumentsChanged11();
+            this.Insurer = new Insurer();
+            this.LANVEZO_Answer = new LANVEZO();
+            this.SubmissionErrors = new SubmissionErrorsType();
+        }
+
+        /// <summary>
+        /// Returns true if the result is valid
+        /// </summary>
+        public bool IsValid() {
+            var result = true;
+            // A non-zero document status fails the result at once, and the other checks are
+            // skipped.
+            if (DocumentStatus.Code != 0) {
+                result = false;
+            }
+            else {
+                // Any pre-check error on the package fails the result.
+                if (SubmissionErrors.Errors.Count > 0) {
+                    result = false;
+                }
+
+                if (Documents != null) {
+                    // Only errors listed under rejected documents are counted. For example, 2
+                    // errors on one correction row give 2, and the result fails.
+                    var errorCount = Documents.RejectedDocuments.Presentation.SelectMany(i => i.Errors).Count() +
+                                     Documents.RejectedDocuments.Correction.SelectMany(i => i.Errors).Count() +
+                                     Documents.RejectedDocuments.Deletion.SelectMany(i => i.Errors).Count();
+
+                    if (errorCount > 0) {
+                        result = false;
+                    }
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Load Result11 from string
+        /// </summary>
+        /// <param name="aInput">The input xml text</param>
+        /// <returns>The loaded Result11 object</returns>
+        public static Result11 LoadFromString(string aInput) {
+            // Malformed XML, or XML that does not match the type, makes Deserialize throw
+            // InvalidOperationException.
+            var serializer = new XmlSerializer(typeof(Result11));
+            return (Result11)serializer.Deserialize(new StringReader(aInput));
+        }
+        
+        /// <summary>
+        /// Serializes under the root element name Result, without a byte order mark in the buffer.
+        /// </summary>
+        public string ToXml() {
+            XmlSerializer xmlSerializer = new XmlSerializer(typeof(Result11));
+            StringBuilder sb = new StringBuilder();
+            MemoryStream memoryStream = new MemoryStream();
+            XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings() {Encoding = new UTF8Encoding(false)});
+            xmlSerializer.Serialize(xmlWriter, this);
+            // Closing the writer flushes it into the stream, and must come before the stream is
+            // read.
+            xmlWriter.Close();
+            memoryStream.Seek(0, SeekOrigin.Begin);
+            byte[] buffer = new byte[memoryStream.Length];
+            memoryStream.Read(buffer, 0, (int)memoryStream.Length);
+            return Encoding.UTF8.GetString(buffer);
+        }
+    }
+
+    /// <summary>
+    /// Holder for the Presentation result
+    /// </summary>
+    public class Documents11 {
+        /// <summary>
+        /// Total number of accepted and rejected documents
+        /// </summary>
+        public int Total {
+            // The value is always recomputed from the accepted and rejected holders.
+            get { return AcceptedDocuments.Total + RejectedDocuments.Total; }
+            // The setter is empty only so XmlSerializer emits Total. A value read from XML is
+            // discarded.
+            set { }
+        }
+
+        /// <summary>
+        /// Accepted documents
+        /// </summary>
+        public Documents11Holder AcceptedDocuments { get; set; }
+
+        /// <summary>
+        /// Rejected documents
+        /// </summary>
+        public Documents11Holder RejectedDocuments { get; set; }
+
+        /// <summary>
+        /// Standard constructor
+        /// </summary>
+        public Documents11() {
+            // Both holders exist from the start, so Total can reach them without null checks.
+            this.AcceptedDocuments = new Documents11Holder();
+            this.RejectedDocuments = new Documents11Holder();
+        }
+    }
+
+    /// <summary>
+    /// Holder for the Changed result
+    /// </summary>
+    public class DocumentsChanged11 {
+        /// <summary>
+        /// Total number of accepted and rejected documents
+        /// </summary>
+        public int Total {
+            // The value is recomputed from the holders in the same way as Documents11.Total.
+            get { return AcceptedDocuments.Total + RejectedDocuments.Total; }
+            // The setter is empty only so the serializer emits Total. A value read from XML is
+            // ignored.
+            set { }
+        }
+
+        /// <summary>
+        /// Accepted documents
+        /// </summary>
+        public Documents11Holder AcceptedDocuments { get; set; }
+
+        /// <summary>
+        /// Rejected documents
+        /// </summary>
+        public Documents11Holder RejectedDocuments { get; set; }
+
+        /// <summary>
+        /// Standard constructor
+        /// </summary>
+        public DocumentsChanged11() {
+            // Both holders exist from the start, so Total can reach them without null checks.
+            this.AcceptedDocuments = new Documents11Holder();
+            this.RejectedDocuments = new Documents11Holder();
+        }
+    }
+}
