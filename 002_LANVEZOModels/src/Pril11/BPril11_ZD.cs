@@ -4,15 +4,6 @@ namespace LANVEZO.Models.Pril11
 	using System.Xml.Serialization;
 	using System.Linq;
 
-	public static class BPril11_ZDExtensions
-	{
-		public static string ToXml<T>(this T aPril11Doc, bool aOmitXmlDeclaration = false)
-			where T : BPril11_ZD
-		{
-			return XmlHelper.Serialize<T>(aPril11Doc, aOmitXmlDeclaration);
-		}
-	}
-
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.81.0")]
 	[System.SerializableAttribute()]

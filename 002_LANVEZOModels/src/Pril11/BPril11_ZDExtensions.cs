@@ -24,13 +24,15 @@ namespace LANVEZO.Models.Pril11 {
         }
         
         /// <summary>
-        /// Returns the same XML text that Save writes, for use without a file.
+        /// Returns the same XML text that Save writes, for use without a file; without the XML
+        /// declaration when asked.
         /// </summary>
-        public static string ToXml(this BPril11_ZD application) {
+        public static string ToXml<T>(this T application, bool aOmitXmlDeclaration = false)
+            where T : BPril11_ZD {
             System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(BPril11_ZD));
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-            System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings() {Encoding = new System.Text.UTF8Encoding(false)});
+            System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings() {Encoding = new System.Text.UTF8Encoding(false), OmitXmlDeclaration = aOmitXmlDeclaration});
             xmlSerializer.Serialize(xmlWriter, application);
             xmlWriter.Close();
             memoryStream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -674,9 +674,9 @@ namespace LANVEZO.Models.Pril11 {
             this.ChildDateStepFamilyEnd = new BDateType();
             this.DateChildOutOfHospital = new BDateType();
             this.OtherCircumstances = string.Empty;
-            this.DateOtherCircumstances = new LANVEZO.Models.Pril11.BDateType();
-            this.BankAccountDeclared = LANVEZO.Models.Pril11.Code019.Item9;
-            this.FlagBankAccount = LANVEZO.Models.Pril11.Code019.Item9;
+            this.DateOtherCircumstances = new LANVEZO.Models.BDateType();
+            this.BankAccountDeclared = LANVEZO.Models.Code019.Item9;
+            this.FlagBankAccount = LANVEZO.Models.Code019.Item9;
             this.IBAN = string.Empty;
 
             ///Bank Data
@@ -1155,7 +1155,7 @@ namespace LANVEZO.Models.Pril11 {
 
         /// <remarks/>
         public BPril11_ZDNumberPril11Certificates2() {
-            this.ChildDeathDate = new LANVEZO.Models.Pril11.BDateType();
+            this.ChildDeathDate = new LANVEZO.Models.BDateType();
             this.TerminationDateFromDeclaration = new BDateType();
             this.A2TypeOfBenefit16 = "1";
             this.A2OtherCircumstances = string.Empty;

@@ -1,5 +1,6 @@
 namespace LANVEZO.Models.Result {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using System.Text;
     using System.Xml;
@@ -196,5 +197,91 @@ namespace LANVEZO.Models.Result {
             this.AcceptedDocuments = new Documents11Holder();
             this.RejectedDocuments = new Documents11Holder();
         }
+    }
+
+    /// <summary>
+    /// Document result holder
+    /// </summary>
+    public class Documents11Holder {
+        /// <summary>
+        /// Total number of accepted/rejected result rows
+        /// </summary>
+        public int Total {
+            get { return Presentation.Count + Correction.Count + Deletion.Count; }
+            // The setter is empty only so the serializer emits Total.
+            set { }
+        }
+
+        /// <summary>
+        /// The result rows for presentation documents
+        /// </summary>
+        [XmlArrayItem(ElementName = "ResultRow")]
+        public List<ResultRow11> Presentation { get; set; }
+
+        /// <summary>
+        /// The result rows for correcting documents
+        /// </summary>
+        [XmlArrayItem(ElementName = "ResultRow")]
+        public List<ResultRow11> Correction { get; set; }
+
+        /// <summary>
+        /// The result rows for deleting documents
+        /// </summary>
+        [XmlArrayItem(ElementName = "ResultRow")]
+        public List<ResultRow11> Deletion { get; set; }
+
+        /// <summary>
+        /// Standard constructor
+        /// </summary>
+        public Documents11Holder() {
+            this.Presentation = new List<ResultRow11>();
+            this.Correction = new List<ResultRow11>();
+            this.Deletion = new List<ResultRow11>();
+        }
+    }
+
+    /// <summary>
+    /// Result table data
+    /// </summary>
+    public class ResultRow11 {
+        /// <summary>
+        /// Number from the originally submitted file
+        /// </summary>
+        public string Number { get; set; }
+
+        /// <summary>
+        /// Code operation letter
+        /// </summary>
+        public string CodeOperation { get; set; }
+
+        /// <summary>
+        /// Full name of the insured person
+        /// </summary>
+        public string FullName { get; set; }
+
+        /// <summary>
+        /// EGN or LNCh
+        /// </summary>
+        public string FlagEGN { get; set; }
+
+        /// <summary>
+        /// ID of the insured person
+        /// </summary>
+        public string EGN { get; set; }
+
+        /// <summary>
+        /// Type of benefit
+        /// </summary>
+        public string TypeOfBenefit { get; set; }
+
+        /// <summary>
+        /// Start date of the benefit
+        /// </summary>
+        public string DateFromRequest { get; set; }
+
+        /// <summary>
+        /// Detected errors for the document
+        /// </summary>
+        public List<Error> Errors { get; set; }
     }
 }
