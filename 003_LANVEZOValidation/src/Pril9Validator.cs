@@ -373,7 +373,7 @@ namespace LANVEZO.Validation
                                 {
                                     AddError(errors, 9091, "");
                                 }
-                                else if (dtl.Month.ToIntTryParse(-1) == -1)
+                                else if (dtl.Year.ToIntTryParse(-1) == -1)
                                 {
                                     AddError(errors, 9091, "");
                                 }
@@ -667,7 +667,7 @@ namespace LANVEZO.Validation
                                 {
                                     dt = false;
                                 }
-                                else if (slA.Month.ToIntTryParse(-1) == -1)
+                                else if (slA.Year.ToIntTryParse(-1) == -1)
                                 {
                                     dt = false;
                                 }
@@ -819,7 +819,7 @@ namespace LANVEZO.Validation
                             {
                                 dt = false;
                             }
-                            else if (lPd.Month.ToIntTryParse(-1) == -1)
+                            else if (lPd.Year.ToIntTryParse(-1) == -1)
                             {
                                 dt = false;
                             }
@@ -1713,7 +1713,7 @@ namespace LANVEZO.Validation
                         {
                             dt = false;
                         }
-                        else if (a2LPd.Month.ToIntTryParse(-1) == -1)
+                        else if (a2LPd.Year.ToIntTryParse(-1) == -1)
                         {
                             dt = false;
                         }

@@ -231,6 +231,17 @@ namespace LANVEZO.Tests
         }
 
         [Fact]
+        public void SickLeaveMonthWithABadYearIsReported()
+        {
+            var statement = Statements.Form9();
+            statement.DocList[0].Certificates.SickLeaveMonths[0].Year = "20x4";
+            var result = new Result9();
+            new Pril9Validator(statement, result).Validate();
+
+            Assert.Contains(9091, Assert.Single(result.Documents.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+        }
+
+        [Fact]
         public void CorrectForm10IsAccepted()
         {
             var result = new Result10();
