@@ -25,5 +25,18 @@ namespace LANVEZO.Desktop.Properties {
                 return ((string)(this["LANVEZO_Desktop_eu_europa_ec_checkVatService"]));
             }
         }
+
+        /// <summary>
+        /// The address of the office's online service: statements are posted to its check and
+        /// send addresses under it.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8091/lanvezo/")]
+        public string OnlineServiceUrl {
+            get {
+                return ((string)(this["OnlineServiceUrl"]));
+            }
+        }
     }
 }
