@@ -10,6 +10,10 @@ using LANVEZO.Desktop;
 using LANVEZO.Desktop.Models;
 using LANVEZO.Models;
 
+// The tests share the program's folder, where they keep their companies, and its windows: they
+// run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LANVEZO.Tests
 {
     /// <summary>
@@ -40,7 +44,7 @@ namespace LANVEZO.Tests
                 {
                     last = answers.Dequeue();
                 }
-                box.DialogResult = last == DialogResult.Yes && !box.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.OK : last;
+                box.DialogResult = last == DialogResult.Yes && box.Controls.OfType<Button>().Count() == 1 ? DialogResult.OK : last;
             }
         }
 
