@@ -546,20 +546,12 @@ namespace LANVEZO.Desktop
             // still lets the file be saved.
             if (!CheckFields())
             {
-                SimpleDialog.Warn("Трябва да попълните:\n- Тип на индентификатора за осигуряваното лице.\n- Област в адреса за кореспонденция.");
+                SimpleDialog.Warn(CheckFieldsText);
                 return;
             }
 
             BPril9 forSave = SaveDocument();
-            Result9 result = new Result9();
-            new Pril9Validator(forSave, result).Validate();
-            result9ValidationControl.ShowValidation(result, "Локална проверка");
-            // The form grows by the panel's width only the first time.
-            if (!pnlValidation.Visible)
-            {
-                Width = Width + pnlValidation.Width;
-                pnlValidation.Show();
-            }
+            ShowLocalCheck(forSave);
             // Each save after the first (or of a file opened to edit) replaces the file saved
             // before, so one copy per form remains. The old file goes first, as a save within the
             // same second writes the new one under its name.
@@ -583,18 +575,11 @@ namespace LANVEZO.Desktop
             // The same check as on saving, without writing the file.
             if (!CheckFields())
             {
-                SimpleDialog.Warn("Трябва да попълните:\n- Тип на индентификатора за осигуряваното лице.\n- Област в адреса за кореспонденция.");
+                SimpleDialog.Warn(CheckFieldsText);
                 return;
             }
 
-            Result9 result = new Result9();
-            new Pril9Validator(SaveDocument(), result).Validate();
-            result9ValidationControl.ShowValidation(result, "Локална проверка");
-            if (!pnlValidation.Visible)
-            {
-                Width = Width + pnlValidation.Width;
-                pnlValidation.Show();
-            }
+            ShowLocalCheck(SaveDocument());
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -746,6 +731,27 @@ namespace LANVEZO.Desktop
         private bool CheckFields()
         {
             return cbxInsuredFlagEgn.SelectedValue != null && cbxEGNRegion.SelectedValue != null;
+        }
+
+        /// <summary>
+        /// What the user is told when CheckFields refuses a save or check
+        /// </summary>
+        private const string CheckFieldsText = "Трябва да попълните:\n- Тип на индентификатора за осигуряваното лице.\n- Област в адреса за кореспонденция.";
+
+        /// <summary>
+        /// Runs the local check on the statement and shows its result beside the form, which grows
+        /// by the panel's width only the first time.
+        /// </summary>
+        private void ShowLocalCheck(BPril9 statement)
+        {
+            Result9 result = new Result9();
+            new Pril9Validator(statement, result).Validate();
+            result9ValidationControl.ShowValidation(result, "Локална проверка");
+            if (!pnlValidation.Visible)
+            {
+                Width = Width + pnlValidation.Width;
+                pnlValidation.Show();
+            }
         }
 
         /// <summary>
