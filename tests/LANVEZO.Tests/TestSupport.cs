@@ -9,6 +9,11 @@ using System.Windows.Forms;
 using LANVEZO.Desktop;
 using LANVEZO.Desktop.Models;
 using LANVEZO.Models;
+using Xunit;
+
+// Mono's Windows Forms and GDI+ are not safe for forms made on two threads at once: the test
+// classes that make forms run one after the other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace LANVEZO.Tests
 {
