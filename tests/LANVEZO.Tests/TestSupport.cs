@@ -11,13 +11,10 @@ using LANVEZO.Desktop.Models;
 using LANVEZO.Models;
 using Xunit;
 
-// Mono's Windows Forms and GDI+ are not safe for forms made on two threads at once: the test
-// classes that make forms run one after the other.
+// The tests share the program's folder, where they keep their companies, and its windows; and
+// Mono's Windows Forms and GDI+ are not safe for forms made on two threads at once: they run one
+// at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
-
-// The tests share the program's folder, where they keep their companies, and its windows: they
-// run one at a time.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace LANVEZO.Tests
 {
