@@ -40,7 +40,8 @@ namespace LANVEZO.Tests
                 {
                     last = answers.Dequeue();
                 }
-                box.DialogResult = last == DialogResult.Yes && !box.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.OK : last;
+                // A box with one button only informs; Mono gives the buttons of a question no DialogResult.
+                box.DialogResult = last == DialogResult.Yes && box.Controls.OfType<Button>().Count() == 1 ? DialogResult.OK : last;
             }
         }
 
