@@ -46,6 +46,7 @@ namespace LANVEZO.Tests
                 {
                     last = answers.Dequeue();
                 }
+                // A box with one button only informs; Mono gives the buttons of a question no DialogResult.
                 box.DialogResult = last == DialogResult.Yes && box.Controls.OfType<Button>().Count() == 1 ? DialogResult.OK : last;
             }
         }
