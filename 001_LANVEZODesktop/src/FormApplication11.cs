@@ -2,13 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using LANVEZO.Desktop.Controls;
+using LANVEZO.Desktop.Dialog;
 using LANVEZO.Desktop.Models;
 using LANVEZO.Models;
+using LANVEZO.Models.Desktop;
 using LANVEZO.Models.Pril11;
 using LANVEZO.Models.Result;
 using LANVEZO.Validation;
+using LANVEZO.Validation.Forms;
 
 namespace LANVEZO.Desktop
 {
@@ -1594,14 +1598,7 @@ namespace LANVEZO.Desktop
             // The validator writes its findings into result, which the panel then displays.
             Pril11Validator valid = new Pril11Validator(forSave, result);
             valid.Validate();
-            result11ValidationControl.ShowValidation(result, "Локална проверка");
-            // The form grows by the panel's width only the first time, so repeated saves do not
-            // keep widening it.
-            if (!pnlValidation.Visible)
-            {
-                Width = Width + pnlValidation.Width;
-                pnlValidation.Show();
-            }
+            ShowResult(result, "Локална проверка");
             // The file name is p11Save, the insurer's BULSTAT and the time stamp
             // YYYY-DD-M--HH-mm-ss, as form 10 names its files.
             string tempPathToSave = CompanyFolder + "\\p11Save" + company.Insurer.BULSTAT + "_" + DateTime.Now.ToString("yyyy-dd-M--HH-mm-ss") + ".xml";
@@ -1644,11 +1641,53 @@ namespace LANVEZO.Desktop
 
             Result11 result = new Result11();
             new Pril11Validator(SaveDocument(), result).Validate();
-            result11ValidationControl.ShowValidation(result, "Локална проверка");
+            ShowResult(result, "Локална проверка");
+        }
+
+        /// <summary>
+        /// Shows a result beside the form, which grows by the panel's width only the first time,
+        /// so repeated checks do not keep widening it.
+        /// </summary>
+        private void ShowResult(Result11 result, string header)
+        {
+            result11ValidationControl.ShowValidation(result, header);
             if (!pnlValidation.Visible)
             {
                 Width = Width + pnlValidation.Width;
                 pnlValidation.Show();
+            }
+        }
+
+        /// <summary>
+        /// The file the statement was last saved to, which export and the online service take;
+        /// null, and the user told, before the first save
+        /// </summary>
+        private string SavedFile()
+        {
+            if (fileSavePath == string.Empty)
+            {
+                SimpleDialog.Warn("Документът трябва първо да бъде запазен.");
+                return null;
+            }
+            return fileSavePath;
+        }
+
+        /// <summary>
+        /// The saved statement checked by the office's online service, or sent to it, and its
+        /// result shown beside the form; a sent statement the office accepts is marked exported.
+        /// </summary>
+        private void CheckOnline(bool send)
+        {
+            string answer = SavedFile() == null ? null : OnlineService.Check(fileSavePath, send);
+            if (answer != null)
+            {
+                Result11 result = Result11.LoadFromString(answer);
+                ShowResult(result, "Онлайн проверка");
+                if (send && result.IsValid())
+                {
+                    Exporter.Export(new ApplicationExportModel { path = fileSavePath, item = BPril11_ZD.LoadFromFile(fileSavePath) });
+                    SimpleDialog.Info(string.Format("Документът е приет от {0} с входящ № {1}.", result.LANVEZO_Answer.RO_Name, result.LANVEZO_Answer.InputCorrespondenceNumber));
+                }
             }
         }
 
@@ -1673,32 +1712,59 @@ namespace LANVEZO.Desktop
                 chooseDocument.Show();
         }
 
-        // Print, export, the online check and sending, and loading a person from the company's
-        // saved statements are filled in by later issues.
-
         private void btnPrint_Click(object sender, EventArgs e)
         {
+            var doc = SaveDocument();
+            // The report stylesheet is loaded from the Reports folder under the startup directory.
+            HTMLPreviewForm frm = new HTMLPreviewForm(doc.ToXml(), Application.StartupPath + "\\Reports\\pril11.xslt", Encoding.UTF8, true);
+            frm.ShowDialog();
         }
 
         private void btnExport_Click(object sender, EventArgs e)
         {
+            if (SavedFile() != null)
+            {
+                Exporter.Export(new ApplicationExportModel { path = fileSavePath, item = BPril11_ZD.LoadFromFile(fileSavePath) });
+                SimpleDialog.Info("Документът беше експортиран успешно!");
+            }
         }
 
         private void btnOCheck_Click(object sender, EventArgs e)
         {
+            CheckOnline(false);
         }
 
         private void btnOExport_Click(object sender, EventArgs e)
         {
+            CheckOnline(true);
         }
 
         private void btnLoadInsured_Click(object sender, EventArgs e)
         {
+            InsuredIndexModel insured = FormChoosePerson.Choose(FormChoosePerson.Insured(CompanyFolder));
+            if (insured != null)
+            {
+                edtInsuredFirstName.Text = insured.FirstName;
+                edtInsuredSurName.Text = insured.SurName;
+                edtInsuredFamilyName.Text = insured.FamilyName;
+                cbxInsuredFlagEgn.SelectedValue = Convert.ToInt32(insured.FlagEGN);
+                edtInsuredEgn.Text = insured.EGN;
+                edtEGNCity.Text = insured.City;
+            }
         }
 
         private void btnLoadRepresentetive_Click(object sender, EventArgs e)
         {
-        }
+            RepresentativeModel representative = FormChoosePerson.Choose(FormChoosePerson.Representatives(CompanyFolder));
+            if (representative != null)
+            {
+                edtFirstName.Text = representative.FirstName;
+                edtSurName.Text = representative.SurName;
+                edtFamilyNamе.Text = representative.FamilyName;
+                edtPosition.Text = representative.Position;
+                edtCity.Text = representative.City;
+            }
+}
 
         #endregion
     }

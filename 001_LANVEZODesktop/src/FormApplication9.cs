@@ -10,8 +10,10 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
 using LANVEZO.Desktop.Controls;
+using LANVEZO.Desktop.Dialog;
 using LANVEZO.Desktop.Models;
 using LANVEZO.Models;
+using LANVEZO.Models.Desktop;
 using LANVEZO.Models.Pril9;
 using LANVEZO.Models.Result;
 using LANVEZO.Validation;
@@ -604,22 +606,48 @@ namespace LANVEZO.Desktop
 
         private void btnExport_Click(object sender, EventArgs e)
         {
+            if (SavedFile() != null)
+            {
+                Exporter.Export(new ApplicationExportModel { path = fileSavePath, item = BPril9.LoadFromFile(fileSavePath) });
+                SimpleDialog.Info("Документът беше експортиран успешно!");
+            }
         }
 
         private void btnOCheck_Click(object sender, EventArgs e)
         {
+            CheckOnline(false);
         }
 
         private void btnOExport_Click(object sender, EventArgs e)
         {
+            CheckOnline(true);
         }
 
         private void btnLoadInsured_Click(object sender, EventArgs e)
         {
+            InsuredIndexModel insured = FormChoosePerson.Choose(FormChoosePerson.Insured(CompanyFolder));
+            if (insured != null)
+            {
+                edtInsuredFirstName.Text = insured.FirstName;
+                edtInsuredSurName.Text = insured.SurName;
+                edtInsuredFamilyName.Text = insured.FamilyName;
+                cbxInsuredFlagEgn.SelectedValue = Convert.ToInt32(insured.FlagEGN);
+                edtInsuredEgn.Text = insured.EGN;
+                edtEGNCity.Text = insured.City;
+            }
         }
 
         private void btnLoadRepresentetive_Click(object sender, EventArgs e)
         {
+            RepresentativeModel representative = FormChoosePerson.Choose(FormChoosePerson.Representatives(CompanyFolder));
+            if (representative != null)
+            {
+                edtFirstName.Text = representative.FirstName;
+                edtSurName.Text = representative.SurName;
+                edtFamilyNamе.Text = representative.FamilyName;
+                edtPosition.Text = representative.Position;
+                edtCity.Text = representative.City;
+            }
         }
 
         #endregion
@@ -746,11 +774,49 @@ namespace LANVEZO.Desktop
         {
             Result9 result = new Result9();
             new Pril9Validator(statement, result).Validate();
-            result9ValidationControl.ShowValidation(result, "Локална проверка");
+            ShowResult(result, "Локална проверка");
+        }
+
+        private void ShowResult(Result9 result, string header)
+        {
+            result9ValidationControl.ShowValidation(result, header);
             if (!pnlValidation.Visible)
             {
                 Width = Width + pnlValidation.Width;
                 pnlValidation.Show();
+            }
+        }
+
+        /// <summary>
+        /// The file the statement was last saved to, which export and the online service take;
+        /// null, and the user told, before the first save
+        /// </summary>
+        private string SavedFile()
+        {
+            if (fileSavePath == string.Empty)
+            {
+                SimpleDialog.Warn("Документът трябва първо да бъде запазен.");
+                return null;
+            }
+            return fileSavePath;
+        }
+
+        /// <summary>
+        /// The saved statement checked by the office's online service, or sent to it, and its
+        /// result shown beside the form; a sent statement the office accepts is marked exported.
+        /// </summary>
+        private void CheckOnline(bool send)
+        {
+            string answer = SavedFile() == null ? null : OnlineService.Check(fileSavePath, send);
+            if (answer != null)
+            {
+                Result9 result = Result9.LoadFromString(answer);
+                ShowResult(result, "Онлайн проверка");
+                if (send && result.IsValid())
+                {
+                    Exporter.Export(new ApplicationExportModel { path = fileSavePath, item = BPril9.LoadFromFile(fileSavePath) });
+                    SimpleDialog.Info(string.Format("Документът е приет от {0} с входящ № {1}.", result.LANVEZO_Answer.RO_Name, result.LANVEZO_Answer.InputCorrespondenceNumber));
+                }
             }
         }
 

@@ -47,7 +47,7 @@ namespace LANVEZO.Tests
         /// A correct statement: a sick-leave note, its insured person with an address, section I
         /// with the months of the leave and a Bulgarian bank account, and the representative
         /// </summary>
-        private static void FillStatement(Form form)
+        internal static void FillStatement(Form form)
         {
             form.Get<RadioButton>("rbtnCodeOperationNew").Checked = true;
             Text(form, "edtPatientsChartNumber", "E20241234567");

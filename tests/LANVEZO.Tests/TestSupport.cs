@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using LANVEZO.Desktop;
+using LANVEZO.Desktop.Dialog;
 using LANVEZO.Desktop.Models;
 using LANVEZO.Models;
 using Xunit;
@@ -49,6 +50,36 @@ namespace LANVEZO.Tests
                 // A box with one button only informs; Mono gives the buttons of a question no DialogResult.
                 box.DialogResult = last == DialogResult.Yes && box.Controls.OfType<Button>().Count() == 1 ? DialogResult.OK : last;
             }
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Chooses a row of the persons' chooser when it opens, and keeps the rows it listed
+    /// </summary>
+    public sealed class Chooser : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 50 };
+
+        public List<object> Rows { get; } = new List<object>();
+
+        public Chooser(int row)
+        {
+            timer.Tick += (sender, e) =>
+            {
+                foreach (FormChoosePerson form in Application.OpenForms.OfType<FormChoosePerson>().Where(f => f.Visible).ToList())
+                {
+                    DataGridView grid = form.Get<DataGridView>("gvPersons");
+                    Rows.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem));
+                    grid.CurrentCell = grid.Rows[row].Cells[0];
+                    form.Press("btnChoose");
+                }
+            };
+            timer.Start();
         }
 
         public void Dispose()
