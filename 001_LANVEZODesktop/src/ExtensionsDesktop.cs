@@ -54,6 +54,52 @@ namespace LANVEZO.Desktop
             return result;
         }
 
+        /// <summary>
+        /// Puts an input back to its start: unticked, no date, empty, or the first item of a bound
+        /// list (no item of a fixed one). The handlers of ticks then clear what depends on them.
+        /// </summary>
+        public static void ClearControl(this Control control)
+        {
+            if (control is CheckBox)
+            {
+                ((CheckBox)control).Checked = false;
+            }
+            else if (control is DateTimePicker)
+            {
+                ((DateTimePicker)control).Checked = false;
+            }
+            else if (control is ComboBox)
+            {
+                ComboBox combo = (ComboBox)control;
+                combo.SelectedIndex = combo.DataSource == null ? -1 : 0;
+            }
+            else if (control is TextBox)
+            {
+                control.Text = String.Empty;
+            }
+        }
+
+        public static LANVEZO.Models.BDateType ToBDate(this DateTimePicker dtp)
+        {
+            return dtp.Checked ? new LANVEZO.Models.BDateType(dtp.Value) : new LANVEZO.Models.BDateType();
+        }
+
+        /// <summary>
+        /// Shows a saved date; DateTime.MinValue (no date) leaves the picker unticked.
+        /// </summary>
+        public static void SetDate(this DateTimePicker dtp, DateTime date)
+        {
+            if (date != DateTime.MinValue)
+            {
+                dtp.Checked = true;
+                dtp.Value = date;
+            }
+            else
+            {
+                dtp.Checked = false;
+            }
+        }
+
         public static void PrintForm(this System.Windows.Forms.Form f)
         {
             PrintDocument doc = new PrintDocument();

@@ -600,7 +600,7 @@ namespace LANVEZO.Desktop
                     control.Enabled = allowed1.Contains(i + 1);
                     if (!control.Enabled)
                     {
-                        ClearControl(control);
+                        control.ClearControl();
                     }
                 }
             }
@@ -611,34 +611,9 @@ namespace LANVEZO.Desktop
                     control.Enabled = allowed2.Contains(i + 1);
                     if (!control.Enabled)
                     {
-                        ClearControl(control);
+                        control.ClearControl();
                     }
                 }
-            }
-        }
-
-        /// <summary>
-        /// Puts an input back to its start: unticked, no date, empty, or the first item of a bound
-        /// list (no item of a fixed one). The handlers of ticks then clear what depends on them.
-        /// </summary>
-        private static void ClearControl(Control control)
-        {
-            if (control is CheckBox)
-            {
-                ((CheckBox)control).Checked = false;
-            }
-            else if (control is DateTimePicker)
-            {
-                ((DateTimePicker)control).Checked = false;
-            }
-            else if (control is ComboBox)
-            {
-                ComboBox combo = (ComboBox)control;
-                combo.SelectedIndex = combo.DataSource == null ? -1 : 0;
-            }
-            else if (control is TextBox)
-            {
-                control.Text = String.Empty;
             }
         }
 
@@ -650,7 +625,7 @@ namespace LANVEZO.Desktop
             Panel section = first ? pnlCircumstances : pnlChangeCircumstances;
             foreach (Control control in section.Controls)
             {
-                ClearControl(control);
+                control.ClearControl();
             }
 
             if (first)
@@ -702,27 +677,6 @@ namespace LANVEZO.Desktop
                 && cbxEGNRegion.SelectedValue != null;
         }
 
-        private static BDateType ToBDate(DateTimePicker dtp)
-        {
-            return dtp.Checked ? new BDateType(dtp.Value) : new BDateType();
-        }
-
-        /// <summary>
-        /// Shows a saved date; DateTime.MinValue (no date) leaves the picker unticked.
-        /// </summary>
-        private static void SetDate(DateTimePicker dtp, DateTime date)
-        {
-            if (date != DateTime.MinValue)
-            {
-                dtp.Checked = true;
-                dtp.Value = date;
-            }
-            else
-            {
-                dtp.Checked = false;
-            }
-        }
-
         /// <summary>
         /// The statement as the form holds it, with the company's insurer and office data.
         /// </summary>
@@ -731,24 +685,7 @@ namespace LANVEZO.Desktop
             BPril11_ZD application = new BPril11_ZD();
             application.FlagDelegated = Extensions.ToCode01(company.Insurer.FlagDelegated);
             application.TypeOfDocument = BPril11_ZDTypeOfDocument.Item1;
-            application.Insurer = new InsurerType
-            {
-                FlagKasa = Extensions.ToCode01(company.Insurer.FlagKasa),
-                BULSTAT = company.Insurer.BULSTAT,
-                BULSTATKasa = company.Insurer.BULSTATKasa,
-                BulName = company.Insurer.BulName,
-                BulAddressFull = new BPril9InsurerBulAddressFull
-                {
-                    BulRegion = company.BulAddressFull.BulRegion,
-                    BulSubRegion = company.BulAddressFull.BulSubRegion,
-                    BulCity = company.BulAddressFull.BulCity,
-                    BulPostalCode = company.BulAddressFull.BulPostalCode,
-                    BulAddress = company.BulAddressFull.BulAddress,
-                    BulPhone = company.BulAddressFull.BulPhone,
-                    BulCellPhoneNumber = company.BulAddressFull.BulCellPhoneNumber,
-                    BulEMail = company.BulAddressFull.BulMail
-                }
-            };
+            application.Insurer = company.ToInsurerType();
             application.LANVEZO_RO_All = new BPril11_ZDNSSI_RO_All
             {
                 LANVEZO_RO = company.LANVEZO_RO_All.LANVEZO_RO.ToString(),
@@ -837,16 +774,16 @@ namespace LANVEZO.Desktop
             BPril11_ZDNumberPril11Certificates1 c1 = doc.Certificates1;
             c1.SelfEmplRiskInsurance = Extensions.ToCode019(Convert.ToInt32(cbxSelfEmplRiskInsurance.SelectedValue));
             c1.SelfEmploymentType = Extensions.ToCode019(Convert.ToInt32(cbxSelfEmploymentType.SelectedValue));
-            c1.SelfEmploymentDateExpire = ToBDate(dtpSelfEmploymentDateExpire);
+            c1.SelfEmploymentDateExpire = dtpSelfEmploymentDateExpire.ToBDate();
             // Items 2 and 2A are answered only by ticking that the insurance period is missing
             // (0); an unticked item is not answered (9).
             c1.SelfEmplInsuranceForRiskOZM = cbxT3.Checked ? Code019.Item0 : Code019.Item9;
-            c1.SelfEmplDateOfAchievingRiskOZMRigths = ToBDate(dtpSelfEmplDateOfAchievingRiskOZMRigths);
+            c1.SelfEmplDateOfAchievingRiskOZMRigths = dtpSelfEmplDateOfAchievingRiskOZMRigths.ToBDate();
             c1.SelfEmplInsuranceForRiskOZM2A = cbxT3A.Checked ? Code019.Item0 : Code019.Item9;
-            c1.SelfEmplDateOfAchievingRiskOZMRigths2A = ToBDate(dtpSelfEmplDateOfAchievingRiskOZMRigths3A);
+            c1.SelfEmplDateOfAchievingRiskOZMRigths2A = dtpSelfEmplDateOfAchievingRiskOZMRigths3A.ToBDate();
             c1.TypeOfInsured = Extensions.ToBPril11_ZDNumberPril11Certificates1TypeOfInsured(Convert.ToInt32(cbxTypeOfInsured.SelectedValue));
             c1.InsuranceTermination = Extensions.ToCode012(Convert.ToInt32(cbxInsuranceTermination.SelectedValue));
-            c1.InsuranceDateTermination = ToBDate(dtpInsuranceDateTermination);
+            c1.InsuranceDateTermination = dtpInsuranceDateTermination.ToBDate();
             c1.ChildFlagAlive = Extensions.ToCode01(chbChildFlagAlive.Checked);
             c1.ChildFlagAdopted = Extensions.ToCode01(chbChildFlagAdopted.Checked);
             c1.ChildFlagKindergardenFull = Extensions.ToCode01(chbChildFlagKindergardenFull.Checked);
@@ -865,29 +802,29 @@ namespace LANVEZO.Desktop
             c1.FlagToOthersAgreementDuringLeave = Extensions.ToCode01(chbFlagToOthersAgreementDuringLeave.Checked);
             c1.FlagParentInsured = Extensions.ToCode01(chbFlagParentInsured.Checked);
             c1.FlagStepParent = Extensions.ToCode01(chbFlagStepParent.Checked);
-            c1.StepParentStartDate = ToBDate(dtpStepParentStartDate);
-            c1.StepParentEndDate = ToBDate(dtpStepParentEndDate);
+            c1.StepParentStartDate = dtpStepParentStartDate.ToBDate();
+            c1.StepParentEndDate = dtpStepParentEndDate.ToBDate();
             c1.MotherLKKProtokol = Extensions.ToCode01(chbMotherLKKProtokol.Checked);
-            c1.CareInabilityStartDate = ToBDate(dtpCareInabilityStartDate);
-            c1.CareInabilityEndDate = ToBDate(dtpCareInabilityEndDate);
+            c1.CareInabilityStartDate = dtpCareInabilityStartDate.ToBDate();
+            c1.CareInabilityEndDate = dtpCareInabilityEndDate.ToBDate();
             // One flag stands for the death of either parent; each has its own date.
             c1.FlagDeathParent = Extensions.ToCode01(chbFlagDeathParentMother.Checked || chbFlagDeathParentFather.Checked);
-            c1.DeathDateMother = ToBDate(dtpDeathDateMother);
-            c1.DeathDateFather = ToBDate(dtpDeathDateFather);
+            c1.DeathDateMother = dtpDeathDateMother.ToBDate();
+            c1.DeathDateFather = dtpDeathDateFather.ToBDate();
             c1.ChildAdoption_Court = Extensions.ToCode01(chbChildAdoption_Court.Checked);
-            c1.ChildDateAdoption_Court = ToBDate(dtpChildDateAdoption_Court);
+            c1.ChildDateAdoption_Court = dtpChildDateAdoption_Court.ToBDate();
             c1.ChildAdoption = Extensions.ToCode01(chbChildAdoption.Checked);
-            c1.ChildDateAdoption = ToBDate(dtpChildDateAdoption);
+            c1.ChildDateAdoption = dtpChildDateAdoption.ToBDate();
             c1.ChildFlagStepFamily = Extensions.ToCode012(Convert.ToInt32(cbxChildFlagStepFamily.SelectedValue));
-            c1.ChildDateStepFamily = ToBDate(dtpChildDateStepFamily);
-            c1.ChildDateStepFamilyEnd = ToBDate(dtpChildDateStepFamilyEnd);
+            c1.ChildDateStepFamily = dtpChildDateStepFamily.ToBDate();
+            c1.ChildDateStepFamilyEnd = dtpChildDateStepFamilyEnd.ToBDate();
             c1.ChildOutOfHospital = Extensions.ToCode01(chbChildOutOfHospital.Checked);
-            c1.DateChildOutOfHospital = ToBDate(dtpDateChildOutOfHospital);
+            c1.DateChildOutOfHospital = dtpDateChildOutOfHospital.ToBDate();
             c1.FlagForMarritalStatus = Extensions.ToCode01(chbFlagForMarritalStatus.Checked);
             c1.FlagFather = Extensions.ToCode01(chbFlagFather.Checked);
             c1.FlagOtherCircumstances = Extensions.ToCode01(chbFlagOtherCircumstances.Checked);
             c1.OtherCircumstances = edtOtherCircumstances.Text;
-            c1.DateOtherCircumstances = ToBDate(dtpDateOtherCircumstances);
+            c1.DateOtherCircumstances = dtpDateOtherCircumstances.ToBDate();
             c1.BankAccountDeclared = Extensions.ToCode019(Convert.ToInt32(cbxBankAccountDeclared.SelectedValue));
             c1.FlagBankAccount = Extensions.ToCode019(Convert.ToInt32(cbxFlagBankAccount.SelectedValue));
             // An account in Bulgaria (0) is given by its IBAN alone; one in another country (1)
@@ -908,8 +845,8 @@ namespace LANVEZO.Desktop
 
             BPril11_ZDNumberPril11Certificates2 c2 = doc.Certificates2;
             c2.ChildFlagAlive = Extensions.ToCode01(chbA2ChildFlagAlive.Checked);
-            c2.ChildDeathDate = ToBDate(dtpA2ChildDeathDate);
-            c2.TerminationDateFromDeclaration = ToBDate(dtpA2TerminationDateFromDeclaration);
+            c2.ChildDeathDate = dtpA2ChildDeathDate.ToBDate();
+            c2.TerminationDateFromDeclaration = dtpA2TerminationDateFromDeclaration.ToBDate();
             c2.A2ChildFlagAdopted = Extensions.ToCode01(chbA2ChildFlagAdopted.Checked);
             c2.A2ChildFlagKindergardenFull = Extensions.ToCode01(chbA2ChildFlagKindergardenFull.Checked);
             c2.A2ChildFlagKindergarden = Extensions.ToCode01(chbA2ChildFlagKindergarden.Checked);
@@ -999,7 +936,7 @@ namespace LANVEZO.Desktop
             // circumstances, before the circumstances are filled in.
             cbxTypeOfBenefit.SelectedValue = doc.TypeOfBenefit.ToIntTryParse();
             cbxRequestEGNType.SelectedValue = doc.Insured.RequestEGNType.ToIntTryParse();
-            SetDate(dtpDateFromRequest, doc.DateFromRequest.ToDateTime());
+            dtpDateFromRequest.SetDate(doc.DateFromRequest.ToDateTime());
 
             chbFlagTwins.Checked = doc.FlagTwins.ToBool();
             edtCountTwins.Text = doc.CountTwins;
@@ -1036,14 +973,14 @@ namespace LANVEZO.Desktop
             BPril11_ZDNumberPril11Certificates1 c1 = doc.Certificates1;
             cbxSelfEmplRiskInsurance.SelectedValue = c1.SelfEmplRiskInsurance.ToInt();
             cbxSelfEmploymentType.SelectedValue = c1.SelfEmploymentType.ToInt();
-            SetDate(dtpSelfEmploymentDateExpire, c1.SelfEmploymentDateExpire.ToDateTime());
+            dtpSelfEmploymentDateExpire.SetDate(c1.SelfEmploymentDateExpire.ToDateTime());
             cbxT3.Checked = c1.SelfEmplInsuranceForRiskOZM == Code019.Item0;
-            SetDate(dtpSelfEmplDateOfAchievingRiskOZMRigths, c1.SelfEmplDateOfAchievingRiskOZMRigths.ToDateTime());
+            dtpSelfEmplDateOfAchievingRiskOZMRigths.SetDate(c1.SelfEmplDateOfAchievingRiskOZMRigths.ToDateTime());
             cbxT3A.Checked = c1.SelfEmplInsuranceForRiskOZM2A == Code019.Item0;
-            SetDate(dtpSelfEmplDateOfAchievingRiskOZMRigths3A, c1.SelfEmplDateOfAchievingRiskOZMRigths2A.ToDateTime());
+            dtpSelfEmplDateOfAchievingRiskOZMRigths3A.SetDate(c1.SelfEmplDateOfAchievingRiskOZMRigths2A.ToDateTime());
             cbxTypeOfInsured.SelectedValue = c1.TypeOfInsured.ToInt();
             cbxInsuranceTermination.SelectedValue = c1.InsuranceTermination.ToInt();
-            SetDate(dtpInsuranceDateTermination, c1.InsuranceDateTermination.ToDateTime());
+            dtpInsuranceDateTermination.SetDate(c1.InsuranceDateTermination.ToDateTime());
             chbChildFlagAlive.Checked = c1.ChildFlagAlive.ToBool();
             chbChildFlagAdopted.Checked = c1.ChildFlagAdopted.ToBool();
             chbChildFlagKindergardenFull.Checked = c1.ChildFlagKindergardenFull.ToBool();
@@ -1062,31 +999,31 @@ namespace LANVEZO.Desktop
             chbFlagToOthersAgreementDuringLeave.Checked = c1.FlagToOthersAgreementDuringLeave.ToBool();
             chbFlagParentInsured.Checked = c1.FlagParentInsured.ToBool();
             chbFlagStepParent.Checked = c1.FlagStepParent.ToBool();
-            SetDate(dtpStepParentStartDate, c1.StepParentStartDate.ToDateTime());
-            SetDate(dtpStepParentEndDate, c1.StepParentEndDate.ToDateTime());
+            dtpStepParentStartDate.SetDate(c1.StepParentStartDate.ToDateTime());
+            dtpStepParentEndDate.SetDate(c1.StepParentEndDate.ToDateTime());
             chbMotherLKKProtokol.Checked = c1.MotherLKKProtokol.ToBool();
-            SetDate(dtpCareInabilityStartDate, c1.CareInabilityStartDate.ToDateTime());
-            SetDate(dtpCareInabilityEndDate, c1.CareInabilityEndDate.ToDateTime());
+            dtpCareInabilityStartDate.SetDate(c1.CareInabilityStartDate.ToDateTime());
+            dtpCareInabilityEndDate.SetDate(c1.CareInabilityEndDate.ToDateTime());
             // The father's tick comes back with his date; the mother's with hers, or with the
             // flag alone when neither date was given.
             chbFlagDeathParentFather.Checked = c1.DeathDateFather.HasValue();
             chbFlagDeathParentMother.Checked = c1.FlagDeathParent.ToBool() && (c1.DeathDateMother.HasValue() || !c1.DeathDateFather.HasValue());
-            SetDate(dtpDeathDateMother, c1.DeathDateMother.ToDateTime());
-            SetDate(dtpDeathDateFather, c1.DeathDateFather.ToDateTime());
+            dtpDeathDateMother.SetDate(c1.DeathDateMother.ToDateTime());
+            dtpDeathDateFather.SetDate(c1.DeathDateFather.ToDateTime());
             chbChildAdoption_Court.Checked = c1.ChildAdoption_Court.ToBool();
-            SetDate(dtpChildDateAdoption_Court, c1.ChildDateAdoption_Court.ToDateTime());
+            dtpChildDateAdoption_Court.SetDate(c1.ChildDateAdoption_Court.ToDateTime());
             chbChildAdoption.Checked = c1.ChildAdoption.ToBool();
-            SetDate(dtpChildDateAdoption, c1.ChildDateAdoption.ToDateTime());
+            dtpChildDateAdoption.SetDate(c1.ChildDateAdoption.ToDateTime());
             cbxChildFlagStepFamily.SelectedValue = c1.ChildFlagStepFamily.ToInt();
-            SetDate(dtpChildDateStepFamily, c1.ChildDateStepFamily.ToDateTime());
-            SetDate(dtpChildDateStepFamilyEnd, c1.ChildDateStepFamilyEnd.ToDateTime());
+            dtpChildDateStepFamily.SetDate(c1.ChildDateStepFamily.ToDateTime());
+            dtpChildDateStepFamilyEnd.SetDate(c1.ChildDateStepFamilyEnd.ToDateTime());
             chbChildOutOfHospital.Checked = c1.ChildOutOfHospital.ToBool();
-            SetDate(dtpDateChildOutOfHospital, c1.DateChildOutOfHospital.ToDateTime());
+            dtpDateChildOutOfHospital.SetDate(c1.DateChildOutOfHospital.ToDateTime());
             chbFlagForMarritalStatus.Checked = c1.FlagForMarritalStatus.ToBool();
             chbFlagFather.Checked = c1.FlagFather.ToBool();
             chbFlagOtherCircumstances.Checked = c1.FlagOtherCircumstances.ToBool();
             edtOtherCircumstances.Text = c1.OtherCircumstances;
-            SetDate(dtpDateOtherCircumstances, c1.DateOtherCircumstances.ToDateTime());
+            dtpDateOtherCircumstances.SetDate(c1.DateOtherCircumstances.ToDateTime());
             // The account combos clear the document when they change, so the account's data
             // comes after them.
             cbxBankAccountDeclared.SelectedValue = c1.BankAccountDeclared.ToInt();
@@ -1100,8 +1037,8 @@ namespace LANVEZO.Desktop
 
             BPril11_ZDNumberPril11Certificates2 c2 = doc.Certificates2;
             chbA2ChildFlagAlive.Checked = c2.ChildFlagAlive.ToBool();
-            SetDate(dtpA2ChildDeathDate, c2.ChildDeathDate.ToDateTime());
-            SetDate(dtpA2TerminationDateFromDeclaration, c2.TerminationDateFromDeclaration.ToDateTime());
+            dtpA2ChildDeathDate.SetDate(c2.ChildDeathDate.ToDateTime());
+            dtpA2TerminationDateFromDeclaration.SetDate(c2.TerminationDateFromDeclaration.ToDateTime());
             chbA2ChildFlagAdopted.Checked = c2.A2ChildFlagAdopted.ToBool();
             chbA2ChildFlagKindergardenFull.Checked = c2.A2ChildFlagKindergardenFull.ToBool();
             chbA2ChildFlagKindergarden.Checked = c2.A2ChildFlagKindergarden.ToBool();
@@ -1140,7 +1077,7 @@ namespace LANVEZO.Desktop
             edtFamilyNamе.Text = doc.Representative.FamilyName;
             edtPosition.Text = doc.Representative.Position;
             edtCity.Text = doc.Representative.City;
-            SetDate(dtpDateCertificate, doc.DateCertificate.ToDateTime());
+            dtpDateCertificate.SetDate(doc.DateCertificate.ToDateTime());
         }
 
         #region Event Handlers

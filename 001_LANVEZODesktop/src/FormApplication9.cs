@@ -1199,24 +1199,7 @@ namespace LANVEZO.Desktop
                     LANVEZO_RO = company.LANVEZO_RO_All.LANVEZO_RO.ToString(),
                     LANVEZO_RO_Name = company.LANVEZO_RO_All.LANVEZO_RO_Name
                 },
-                Insurer = new InsurerType
-                {
-                    FlagKasa = Extensions.ToCode01(company.Insurer.FlagKasa),
-                    BULSTAT = company.Insurer.BULSTAT,
-                    BULSTATKasa = company.Insurer.BULSTATKasa,
-                    BulName = company.Insurer.BulName,
-                    BulAddressFull = new BPril9InsurerBulAddressFull
-                    {
-                        BulRegion = company.BulAddressFull.BulRegion,
-                        BulSubRegion = company.BulAddressFull.BulSubRegion,
-                        BulCity = company.BulAddressFull.BulCity,
-                        BulPostalCode = company.BulAddressFull.BulPostalCode,
-                        BulAddress = company.BulAddressFull.BulAddress,
-                        BulPhone = company.BulAddressFull.BulPhone,
-                        BulCellPhoneNumber = company.BulAddressFull.BulCellPhoneNumber,
-                        BulEMail = company.BulAddressFull.BulMail
-                    }
-                },
+                Insurer = company.ToInsurerType(),
                 DocList = new[] { item },
                 Exported = BPril9Exported.No,
                 DateExport = new FullDateType(DateTime.Today),

@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using LANVEZO.Models;
 
 namespace LANVEZO.Desktop.Models
 {
@@ -12,6 +13,31 @@ namespace LANVEZO.Desktop.Models
         public CompanyLANVEZO_RO_All LANVEZO_RO_All { get; set; }
         public CompanyBulAddressFull BulAddressFull { get; set; }
         public CompanyAdditionalData AdditionalData { get; set; }
+
+        /// <summary>
+        /// The insurer's data as a statement of each form carries it
+        /// </summary>
+        public InsurerType ToInsurerType()
+        {
+            return new InsurerType
+            {
+                FlagKasa = Extensions.ToCode01(Insurer.FlagKasa),
+                BULSTAT = Insurer.BULSTAT,
+                BULSTATKasa = Insurer.BULSTATKasa,
+                BulName = Insurer.BulName,
+                BulAddressFull = new BPril9InsurerBulAddressFull
+                {
+                    BulRegion = BulAddressFull.BulRegion,
+                    BulSubRegion = BulAddressFull.BulSubRegion,
+                    BulCity = BulAddressFull.BulCity,
+                    BulPostalCode = BulAddressFull.BulPostalCode,
+                    BulAddress = BulAddressFull.BulAddress,
+                    BulPhone = BulAddressFull.BulPhone,
+                    BulCellPhoneNumber = BulAddressFull.BulCellPhoneNumber,
+                    BulEMail = BulAddressFull.BulMail
+                }
+            };
+        }
     }
 
     public class CompanyInsurer
