@@ -33,6 +33,7 @@ namespace LANVEZO.Desktop
             this.pnlButtons = new System.Windows.Forms.Panel();
             this.btnNewCompany = new System.Windows.Forms.Button();
             this.btnEditCompany = new System.Windows.Forms.Button();
+            this.btnDocuments = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.gvCompanies)).BeginInit();
             this.pnlButtons.SuspendLayout();
             this.SuspendLayout();
@@ -57,6 +58,7 @@ namespace LANVEZO.Desktop
             // 
             this.pnlButtons.Controls.Add(this.btnNewCompany);
             this.pnlButtons.Controls.Add(this.btnEditCompany);
+            this.pnlButtons.Controls.Add(this.btnDocuments);
             this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlButtons.Location = new System.Drawing.Point(0, 406);
             this.pnlButtons.Name = "pnlButtons";
@@ -87,6 +89,18 @@ namespace LANVEZO.Desktop
             this.btnEditCompany.UseVisualStyleBackColor = true;
             this.btnEditCompany.Click += new System.EventHandler(this.btnEditCompany_Click);
             // 
+            // btnDocuments
+            // 
+            this.btnDocuments.Image = global::LANVEZO.Desktop.Properties.Resources.folder;
+            this.btnDocuments.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnDocuments.Location = new System.Drawing.Point(323, 12);
+            this.btnDocuments.Name = "btnDocuments";
+            this.btnDocuments.Size = new System.Drawing.Size(150, 35);
+            this.btnDocuments.TabIndex = 2;
+            this.btnDocuments.Text = "Документи";
+            this.btnDocuments.UseVisualStyleBackColor = true;
+            this.btnDocuments.Click += new System.EventHandler(this.btnDocuments_Click);
+            // 
             // FormMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -110,5 +124,6 @@ namespace LANVEZO.Desktop
         private System.Windows.Forms.Panel pnlButtons;
         private System.Windows.Forms.Button btnNewCompany;
         private System.Windows.Forms.Button btnEditCompany;
+        private System.Windows.Forms.Button btnDocuments;
     }
 }

@@ -99,5 +99,14 @@ namespace LANVEZO.Desktop
                 }
             }
         }
+
+        private void btnDocuments_Click(object sender, EventArgs e)
+        {
+            Company company = SelectedCompany();
+            if (company != null)
+            {
+                new FormChooseDocument(company).Show();
+            }
+        }
     }
 }
