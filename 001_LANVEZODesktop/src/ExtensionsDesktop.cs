@@ -56,7 +56,7 @@ namespace LANVEZO.Desktop
 
         /// <summary>
         /// Puts an input back to its start: unticked, no date, empty, or the first item of a bound
-        /// list (no item of a fixed one). The handlers of ticks then clear what depends on them.
+        /// list (no item of a fixed or an empty one). The handlers of ticks then clear what depends on them.
         /// </summary>
         public static void ClearControl(this Control control)
         {
@@ -71,7 +71,7 @@ namespace LANVEZO.Desktop
             else if (control is ComboBox)
             {
                 ComboBox combo = (ComboBox)control;
-                combo.SelectedIndex = combo.DataSource == null ? -1 : 0;
+                combo.SelectedIndex = combo.DataSource == null || combo.Items.Count == 0 ? -1 : 0;
             }
             else if (control is TextBox)
             {
