@@ -91,19 +91,39 @@ namespace LANVEZO.Desktop.Controls
         /// </summary>
         public void ShowValidation(Result9 aResult, String aHeader = "Локална проверка")
         {
+            this.Result = aResult;
+            this.ShowValidation(aResult.DocumentStatus, aResult.SubmissionErrors,
+                aResult.Documents == null ? null : Rejected(aResult.Documents.RejectedDocuments.Presentation, aResult.Documents.RejectedDocuments.Correction, aResult.Documents.RejectedDocuments.Deletion, i => i.Errors),
+                aResult.DocumentsChanged == null ? null : Rejected(aResult.DocumentsChanged.RejectedDocuments.Presentation, aResult.DocumentsChanged.RejectedDocuments.Correction, aResult.DocumentsChanged.RejectedDocuments.Deletion, i => i.Errors),
+                aHeader);
+        }
+
+        /// <summary>
+        /// The errors of each rejected row: presented, corrected, then deleted ones
+        /// </summary>
+        protected static System.Collections.Generic.List<System.Collections.Generic.List<Error>> Rejected<T>(System.Collections.Generic.List<T> presentation, System.Collections.Generic.List<T> correction, System.Collections.Generic.List<T> deletion, Func<T, System.Collections.Generic.List<Error>> errors)
+        {
+            return presentation.Concat(correction).Concat(deletion).Select(errors).ToList();
+        }
+
+        /// <summary>
+        /// Show validation result of any form in rtf control: its status, its submission errors
+        /// and the errors of the rejected rows of each section (null for a section it does not hold)
+        /// </summary>
+        protected void ShowValidation(Error documentStatus, SubmissionErrorsType submissionErrors, System.Collections.Generic.List<System.Collections.Generic.List<Error>> documents, System.Collections.Generic.List<System.Collections.Generic.List<Error>> documentsChanged, String aHeader)
+        {
             this.rtfResult.Clear();
             System.Drawing.Font boldFont = new System.Drawing.Font("Arial", 12);
             this.rtfResult.AppendText(System.Drawing.Color.Black, boldFont, string.Format("{0}\n", aHeader));
             this.IsValid = true;
-            this.Result = aResult;
 
-            if (Result.DocumentStatus.Code == 0)
+            if (documentStatus.Code == 0)
             {
-                if (this.Result.SubmissionErrors.Errors.Count() > 0)
+                if (submissionErrors.Errors.Count() > 0)
                 {
                     this.rtfResult.AppendText("Налични грешки\n");
 
-                    foreach (Error err in this.Result.SubmissionErrors.Errors)
+                    foreach (Error err in submissionErrors.Errors)
                     {
                         this.rtfResult.AppendText(string.Format("{0} {1}\n", err.Code, err.Name));
                     }
@@ -111,60 +131,34 @@ namespace LANVEZO.Desktop.Controls
                     this.IsValid = false;
                 }
 
-                if (this.Result.Documents != null)
+                if (documents != null)
                 {
-                    int cntDocErrors =
-                        Result.Documents.RejectedDocuments.Presentation.SelectMany(i => i.Errors).Count()
-                        + Result.Documents.RejectedDocuments.Correction.SelectMany(i => i.Errors).Count()
-                        + Result.Documents.RejectedDocuments.Deletion.SelectMany(i => i.Errors).Count();
+                    int cntDocErrors = documents.SelectMany(i => i).Count();
 
                     this.rtfResult.AppendText(System.Drawing.Color.Red, string.Format("\nРаздел I - Общо грешки: {0}\n", cntDocErrors));
 
-                    foreach (ResultRow9 doc in this.Result.Documents.RejectedDocuments.Presentation)
+                    foreach (System.Collections.Generic.List<Error> errors in documents)
                     {
-                        this.AddDocumentErrors(doc.Errors);
-                    }
-
-                    foreach (ResultRow9 doc in this.Result.Documents.RejectedDocuments.Correction)
-                    {
-                        this.AddDocumentErrors(doc.Errors);
-                    }
-
-                    foreach (ResultRow9 doc in this.Result.Documents.RejectedDocuments.Deletion)
-                    {
-                        this.AddDocumentErrors(doc.Errors);
+                        this.AddDocumentErrors(errors);
                     }
                 }
 
-                if (this.Result.DocumentsChanged != null)
+                if (documentsChanged != null)
                 {
-                    int cntDocChangedErrors =
-                        Result.DocumentsChanged.RejectedDocuments.Presentation.SelectMany(i => i.Errors).Count()
-                        + Result.DocumentsChanged.RejectedDocuments.Correction.SelectMany(i => i.Errors).Count()
-                        + Result.DocumentsChanged.RejectedDocuments.Deletion.SelectMany(i => i.Errors).Count();
+                    int cntDocChangedErrors = documentsChanged.SelectMany(i => i).Count();
 
                     this.rtfResult.AppendText(System.Drawing.Color.Red, string.Format("\nРаздел II - Общо грешки: {0}\n", cntDocChangedErrors));
 
-                    foreach (ResultRow9 doc in this.Result.DocumentsChanged.RejectedDocuments.Presentation)
+                    foreach (System.Collections.Generic.List<Error> errors in documentsChanged)
                     {
-                        this.AddDocumentErrors(doc.Errors);
-                    }
-
-                    foreach (ResultRow9 doc in this.Result.DocumentsChanged.RejectedDocuments.Correction)
-                    {
-                        this.AddDocumentErrors(doc.Errors);
-                    }
-
-                    foreach (ResultRow9 doc in this.Result.DocumentsChanged.RejectedDocuments.Deletion)
-                    {
-                        this.AddDocumentErrors(doc.Errors);
+                        this.AddDocumentErrors(errors);
                     }
                 }
             }
             else
             {
                 this.IsValid = false;
-                this.rtfResult.AppendText(System.Drawing.Color.Red, this.Result.DocumentStatus.Name);
+                this.rtfResult.AppendText(System.Drawing.Color.Red, documentStatus.Name);
             }
 
             if (this.IsValid == true)
