@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Globalization;
 using System.Linq;
 using System.Numerics;
@@ -163,11 +163,12 @@ namespace LANVEZO.Validation
         }
 
         /// <summary>
-        /// An IBAN: letters and digits whose check digits give 1 modulo 97.
+        /// An IBAN: letters and digits, at least 15 of them as in the shortest IBAN, whose check
+        /// digits give 1 modulo 97.
         /// </summary>
         public static bool ValidateIBAN(string iban)
         {
-            if (string.IsNullOrEmpty(iban) || iban.Length < 5 || !iban.All(c => (c >= '0' && c <= '9') || (c >= 'A' && c <= 'Z') || (c >= 'a' && c <= 'z')))
+            if (string.IsNullOrEmpty(iban) || iban.Length < 15 || !iban.All(c => (c >= '0' && c <= '9') || (c >= 'A' && c <= 'Z') || (c >= 'a' && c <= 'z')))
             {
                 return false;
             }

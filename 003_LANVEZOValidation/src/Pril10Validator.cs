@@ -1192,7 +1192,7 @@ namespace LANVEZO.Validation
 
                             // A local IBAN must be exactly 22 characters. Length alone does not
                             // stop the later checks, so a short value still reaches the checksum
-                            // and the substring calls.
+                            // and the bank-code lookup.
                             if (String.IsNullOrEmpty(certificateChanges.IBAN_Changed) || certificateChanges.IBAN_Changed.Length != 22)
                             {
                                 AddError(errors, 10181, certificateChanges.IBAN_Changed); //Невалиден IBAN - 88.10.2
@@ -1212,9 +1212,10 @@ namespace LANVEZO.Validation
                                 AddError(errors, 10445, certificateChanges.IBAN_Changed); //В IBAN-ът има невалиден символ по позиция 12;
                             }
 
-                            // Substring(4, 4) needs at least 8 characters and runs whatever the
-                            // checksum result.
-                            if (!Nomenclatures.BICCodes.Where(i => i.Code.ToUpper() == certificateChanges.IBAN_Changed.Substring(4, 4).ToUpper()).Any())
+                            // The bank code is looked up in any IBAN of at least 8 characters,
+                            // whatever the checksum result.
+                            if (certificateChanges.IBAN_Changed != null && certificateChanges.IBAN_Changed.Length >= 8
+                                && !Nomenclatures.BICCodes.Where(i => i.Code.ToUpper() == certificateChanges.IBAN_Changed.Substring(4, 4).ToUpper()).Any())
                             {
                                 //IBAN-ът е с код на банка, който не е от кодовете по БНБ на банките.
                                 AddError(errors, 10199, certificateChanges.IBAN_Changed);
@@ -1550,7 +1551,7 @@ namespace LANVEZO.Validation
                                     AddError(errors, 10445, doc.Certificates1.IBAN); //В IBAN-ът има невалиден символ по позиция 12
                                 }
 
-                                if (!Nomenclatures.BICCodes
+                                if (doc.Certificates1.IBAN != null && doc.Certificates1.IBAN.Length >= 8 && !Nomenclatures.BICCodes
                                 .Where(i => i.Code.ToUpper() == doc.Certificates1.IBAN.Substring(4, 4).ToUpper()).Any())
                                 {
                                     //IBAN-ът е с код на банка, който не е от кодовете по БНБ на банките.
@@ -2388,8 +2389,10 @@ namespace LANVEZO.Validation
 
                     // For benefits 4 and 5, the request date and, with certificate flag 1, the
                     // leave dates must fall before the child's fifth birthday. Several of these
-                    // checks can report 10302 for the same child.
-                    if (doc.TypeOfBenefit.Equals("4") || doc.TypeOfBenefit.Equals("5"))
+                    // checks can report 10302 for the same child. They need the birth and request
+                    // dates; a missing one is reported with its own error (10052, 10027).
+                    if ((doc.TypeOfBenefit.Equals("4") || doc.TypeOfBenefit.Equals("5"))
+                        && childData.ChildBirthDate.HasValue() && doc.DateFromRequest.HasValue())
                     {
                         if (doc.FlagCertificate == BPril10_ZDNumberPril10FlagCertificate._1)
                         {
@@ -2402,8 +2405,7 @@ namespace LANVEZO.Validation
                         DateTime LeaveStartDate = DateTime.MinValue;
 
                         // Year, month and day are rebuilt from the raw parts, which drops any time
-                        // of day. A missing part parses to a value the DateTime constructor
-                        // rejects, so this line throws for a missing birth or request date.
+                        // of day.
                         ChildBirthDate = new DateTime(childData.ChildBirthDate.Year.ToIntTryParse(), childData.ChildBirthDate.Month.ToIntTryParse(), childData.ChildBirthDate.Day.ToIntTryParse());
                         RequestDate = new DateTime(doc.DateFromRequest.Year.ToIntTryParse(), doc.DateFromRequest.Month.ToIntTryParse(), doc.DateFromRequest.Day.ToIntTryParse());
 
@@ -2414,7 +2416,7 @@ namespace LANVEZO.Validation
 
                         if (doc.FlagCertificate == BPril10_ZDNumberPril10FlagCertificate._1)
                         {
-                            LeaveStartDate = new DateTime(doc.Certificates1.LeaveStartDate.Year.ToIntTryParse(), doc.Certificates1.LeaveStartDate.Month.ToIntTryParse(), doc.Certificates1.LeaveStartDate.Day.ToIntTryParse());
+                            LeaveStartDate = doc.Certificates1.LeaveStartDate.ToDateTime();
 
                             if (Functions.GetEGNAge(ChildBirthDate, LeaveStartDate, 5))
                             {
@@ -2436,8 +2438,9 @@ namespace LANVEZO.Validation
 
                     // Benefit 10 needs the child to be at least 2 and under 8 at leave start and
                     // at the request date. With certificate flag 1, the leave must also end
-                    // between the second and eighth birthdays.
-                    if (doc.TypeOfBenefit.Equals("10"))
+                    // between the second and eighth birthdays. Like the rules above, these need the
+                    // birth and request dates.
+                    if (doc.TypeOfBenefit.Equals("10") && childData.ChildBirthDate.HasValue() && doc.DateFromRequest.HasValue())
                     {
                         if (doc.FlagCertificate == BPril10_ZDNumberPril10FlagCertificate._1)
                         {
@@ -2459,7 +2462,7 @@ namespace LANVEZO.Validation
                         RequestDate = new DateTime(doc.DateFromRequest.Year.ToIntTryParse(), doc.DateFromRequest.Month.ToIntTryParse(), doc.DateFromRequest.Day.ToIntTryParse());
                         // This reads Certificates1 whatever the certificate flag, so benefit 10
                         // with flag 2 depends on the certificate still being present.
-                        LeaveStartDate = new DateTime(doc.Certificates1.LeaveStartDate.Year.ToIntTryParse(), doc.Certificates1.LeaveStartDate.Month.ToIntTryParse(), doc.Certificates1.LeaveStartDate.Day.ToIntTryParse());
+                        LeaveStartDate = doc.Certificates1.LeaveStartDate.ToDateTime();
 
                         if (Functions.GetEGNAge(ChildBirthDate, RequestDate, 8))
                         {
@@ -2480,7 +2483,7 @@ namespace LANVEZO.Validation
                         {
                             // RequestDate is reused here to hold the leave start date for the
                             // age-8 check; it is not read again afterwards.
-                            RequestDate = new DateTime(doc.Certificates1.LeaveStartDate.Year.ToIntTryParse(), doc.Certificates1.LeaveStartDate.Month.ToIntTryParse(), doc.Certificates1.LeaveStartDate.Day.ToIntTryParse());
+                            RequestDate = doc.Certificates1.LeaveStartDate.ToDateTime();
 
                             if (Functions.GetEGNAge(ChildBirthDate, RequestDate, 8))
                             {
@@ -2585,10 +2588,9 @@ namespace LANVEZO.Validation
                         else
                         {
                             Functions.CreateBirthDateFromEGN(childData.ChildEGN, ref birthDate);
-                            // Convert.ToDateTime parses birthDate as filled by
-                            // CreateBirthDateFromEGN using the current culture, and throws if it
-                            // is left empty.
-                            if (Convert.ToDateTime(birthDate) != childData.ChildBirthDate.ToDateTime())
+                            // CreateBirthDateFromEGN leaves birthDate empty for a number that carries
+                            // no date, which does not match.
+                            if (birthDate == "" || Convert.ToDateTime(birthDate) != childData.ChildBirthDate.ToDateTime())
                             {
                                 if (doc.CodeOperation != Code012WithNone._3)
                                 {

@@ -511,13 +511,14 @@ namespace LANVEZO.Validation
                                 AddError(errors, 11129, "");
                         }
                     }
-                    if (doc.TypeOfBenefit.Equals("4") || doc.TypeOfBenefit.Equals("5") || doc.TypeOfBenefit.Equals("9") || doc.TypeOfBenefit.Equals("10"))
+                    // The age rules need both dates; a missing one is reported above (11052) and
+                    // with the request date's own error.
+                    if ((doc.TypeOfBenefit.Equals("4") || doc.TypeOfBenefit.Equals("5") || doc.TypeOfBenefit.Equals("9") || doc.TypeOfBenefit.Equals("10"))
+                        && ChildInfo.ChildBirthDate.HasValue() && doc.DateFromRequest.HasValue())
                     {
                         DateTime BirthDate = DateTime.MinValue;
                         DateTime CurrentDate = DateTime.MinValue;
-                        // The dates are built from the year, month and day parts. A part that is
-                        // empty or not a number parses to an invalid component, and the DateTime
-                        // constructor then throws.
+                        // The dates are built from the year, month and day parts.
                         BirthDate = new DateTime(ChildInfo.ChildBirthDate.Year.ToIntTryParse(), ChildInfo.ChildBirthDate.Month.ToIntTryParse(), ChildInfo.ChildBirthDate.Day.ToIntTryParse());
                         CurrentDate = new DateTime(doc.DateFromRequest.Year.ToIntTryParse(), doc.DateFromRequest.Month.ToIntTryParse(), doc.DateFromRequest.Day.ToIntTryParse());
 
@@ -563,8 +564,8 @@ namespace LANVEZO.Validation
                         {
                             AddError(errors, 11056, string.Format("Дете {0}", ChildInfo.ChildEGN));
                         }
-                        // CreateBirthDateFromEGN fills execDate, and Convert.ToDateTime then
-                        // parses it. Deletions skip the birth-date match.
+                        // CreateBirthDateFromEGN fills execDate, and leaves it empty for a number
+                        // that carries no date, which does not match. Deletions skip the match.
                         string execDate = "";
                         if (ChildInfo.ChildEGN == "")
                         {
@@ -573,7 +574,7 @@ namespace LANVEZO.Validation
                         else
                         {
                             Functions.CreateBirthDateFromEGN(ChildInfo.ChildEGN, ref execDate);
-                            if (Convert.ToDateTime(execDate) != ChildInfo.ChildBirthDate.ToDateTime()
+                            if ((execDate == "" || Convert.ToDateTime(execDate) != ChildInfo.ChildBirthDate.ToDateTime())
                                     && doc.CodeOperation != Code012WithNone._3)
                             {
                                 AddError(errors, 11532, string.Format("Дете {0}", ChildInfo.ChildEGN));

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Linq;
 using LANVEZO.Models;
@@ -299,6 +299,50 @@ namespace LANVEZO.Tests
             Assert.Equal(" Не е декларирано, че не е дадено съгласие детето да се отглежда от друго лице [Certificates1.FlagToOthersAgreementDuringLeave]", row.Errors[1].Name);
             Assert.Equal("BG20UNCR70001523456782 В IBAN невалиден контролен знак [IBAN]", row.Errors[2].Name);
             Assert.Equal(" Не е декларирано, че не е дадено съгласие детето да се отглежда от друго лице (т. 19) [Certificates1.FlagToOthersAgreementDuringLeave]", row.Errors[3].Name);
+        }
+
+        [Fact]
+        public void MistakesThatUsedToThrowAreReported()
+        {
+            // A child's EGN that carries no date.
+            var form11 = Statements.Form11();
+            form11.DocList[0].ChildData[0].ChildEGN = "244214051";
+            var form10 = Statements.Form10();
+            form10.DocList[0].ChildData[0].ChildEGN = "244214051";
+            Assert.Contains(11532, Rejected11(form11));
+            Assert.Contains(10432, Rejected10(form10));
+
+            // The child's birth date left empty with benefit 4: reported, its age rules skipped.
+            form11 = Statements.Form11();
+            form11.DocList[0].TypeOfBenefit = "4";
+            form11.DocList[0].ChildData[0].ChildBirthDate = new FullDateType();
+            form10 = Statements.Form10();
+            form10.DocList[0].TypeOfBenefit = "4";
+            form10.DocList[0].ChildData[0].ChildBirthDate = new FullDateType();
+            Assert.Contains(11052, Rejected11(form11));
+            Assert.DoesNotContain(10302, Rejected10(form10));
+            Assert.Contains(10052, Rejected10(form10));
+
+            // A domestic account declared with an empty IBAN, and with one too short to be an IBAN.
+            form10 = Statements.Form10();
+            form10.DocList[0].Certificates1.IBAN = "";
+            Assert.Equal(new[] { 10132, 10434 }, Rejected10(form10));
+            form10.DocList[0].Certificates1.IBAN = "BG981234";
+            Assert.Equal(new[] { 10132, 10434, 10198 }, Rejected10(form10));
+        }
+
+        private static int[] Rejected10(BPril10_ZD statement)
+        {
+            var result = new Result10();
+            new Pril10Validator(statement, result).Validate();
+            return Assert.Single(result.Documents.RejectedDocuments.Presentation).Errors.Select(i => i.Code).ToArray();
+        }
+
+        private static int[] Rejected11(BPril11_ZD statement)
+        {
+            var result = new Result11();
+            new Pril11Validator(statement, result).Validate();
+            return Assert.Single(result.Documents.RejectedDocuments.Presentation).Errors.Select(i => i.Code).ToArray();
         }
 
         [Fact]
