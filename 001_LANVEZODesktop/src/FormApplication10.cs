@@ -355,8 +355,9 @@ namespace LANVEZO.Desktop
 
                 // When editing, the old file is marked for deletion so that saving replaces it
                 // instead of leaving two copies.
+                // A copy is a new statement: until its first save it has no file of its own.
                 delOldFile = edit;
-                fileSavePath = file;
+                fileSavePath = edit ? file : string.Empty;
             }
             catch
             {
@@ -760,15 +761,19 @@ namespace LANVEZO.Desktop
         }
 
         /// <summary>
-        /// The type of the application, the kind of the insured person's identifier and the region
-        /// of the address have to be chosen before the statement is checked or saved.
+        /// The type of the application, the kind of the insured person's identifier, the region
+        /// of the address and the capacity in which the person asks have to be chosen before the
+        /// statement is checked or saved.
         /// </summary>
         private bool CheckFields()
         {
             return cbxNumberOfApplication.SelectedValue != null
                 && cbxInsuredFlagEgn.SelectedValue != null
-                && cbxEGNRegion.SelectedValue != null;
+                && cbxEGNRegion.SelectedValue != null
+                && cbxRequestEGNType.SelectedValue != null;
         }
+
+        private const string CheckFieldsText = "Трябва да попълните:\n- Тип на заявлението.\n- Тип на индентификатора за осигуряваното лице.\n- Област в адреса за кореспонденция.\n- В качеството на кого лицето иска обезщетението.";
 
         /// <summary>
         /// Export, the online check and sending take the saved file, so they wait for the first
@@ -809,7 +814,7 @@ namespace LANVEZO.Desktop
                 doc.CodeOperation = Code012WithNone.Item2;
             else
                 doc.CodeOperation = Code012WithNone.None;
-            // Convert.ToInt32 reads a combo with no choice as 0.
+            // Convert.ToInt32 reads a combo with no choice as 0; a request type not chosen stays empty.
             doc.NumberOfApplication = Extensions.ToBPril10_ZDNumberPril10NumberOfApplication(Convert.ToInt32(cbxNumberOfApplication.SelectedValue));
             doc.TypeOfBenefit = TypeOfBenefit.ToString();
             doc.DateFromRequest = dtpDateFromRequest.Checked ? new FullDateType(dtpDateFromRequest.Value) : new FullDateType();
@@ -821,7 +826,7 @@ namespace LANVEZO.Desktop
                 FamilyName = edtInsuredFamilyName.Text,
                 FlagEGN = Extensions.ToBPril10_ZDNumberPril10InsuredFlagEGN(Convert.ToInt32(cbxInsuredFlagEgn.SelectedValue)),
                 EGN = edtInsuredEgn.Text,
-                RequestEGNType = Extensions.ToBPril10_ZDNumberPril10InsuredRequestEGNType(Convert.ToInt32(cbxRequestEGNType.SelectedValue)),
+                RequestEGNType = cbxRequestEGNType.SelectedValue == null ? BPril10_ZDNumberPril10InsuredRequestEGNType.None : Extensions.ToBPril10_ZDNumberPril10InsuredRequestEGNType(Convert.ToInt32(cbxRequestEGNType.SelectedValue)),
                 InsuredAddress = new BPril10_ZDNumberPril10InsuredInsuredAddress
                 {
                     EGNRegion = cbxEGNRegion.Text,
@@ -886,11 +891,13 @@ namespace LANVEZO.Desktop
             c1.RiskInsured = Extensions.ToCode019(Convert.ToInt32(cbxRiskInsured.SelectedValue));
             c1.EmploymentType = Extensions.ToCode019(Convert.ToInt32(cbxEmploymentType.SelectedValue));
             c1.EploymentDateExpire = dtpEploymentDateExpire.ToBDate();
-            // Items 2 and 2A are answered only by ticking that the insurance period is missing
-            // (0); an unticked item is not answered (9).
-            c1.InsuranceRigthsOZM = cbxT3.Checked ? Code019.Item0 : Code019.Item9;
+            // Items 4 and 4A: ticked, the person lacks the insurance period (0). For benefit 2 the
+            // item that applies to the leave's start (4A from 1.8.2022, 4 before it) answers 1,
+            // has the period, when unticked; an unticked item otherwise is not answered (9).
+            bool from2022 = c1.LeaveStartDate.ToDateTime() >= new DateTime(2022, 8, 1);
+            c1.InsuranceRigthsOZM = cbxT3.Checked ? Code019.Item0 : TypeOfBenefit == 2 && !from2022 ? Code019.Item1 : Code019.Item9;
             c1.DateOfAchievingInsuranceRigthsOZM = dtpDateOfAchievingInsuranceRigthsOZM.ToBDate();
-            c1.InsuranceRigthsOZM3A = cbxT3A.Checked ? Code019.Item0 : Code019.Item9;
+            c1.InsuranceRigthsOZM3A = cbxT3A.Checked ? Code019.Item0 : TypeOfBenefit == 2 && from2022 ? Code019.Item1 : Code019.Item9;
             c1.DateOfAchievingInsuranceRigthsOZM3A = dtpDateOfAchievingInsuranceRigthsOZM3A.ToBDate();
             c1.TypeOfInsured = Extensions.ToBPril10_ZDNumberPril10Certificates1TypeOfInsured(Convert.ToInt32(cbxTypeOfInsured.SelectedValue));
             c1.EGNBulCountTOI = edtEGNBulCountTOI.Text;
@@ -1376,7 +1383,7 @@ namespace LANVEZO.Desktop
             // still lets the file be saved.
             if (!CheckFields())
             {
-                SimpleDialog.Warn("Трябва да попълните:\n- Тип на заявлението.\n- Тип на индентификатора за осигуряваното лице.\n- Област в адреса за кореспонденция.");
+                SimpleDialog.Warn(CheckFieldsText);
                 return;
             }
 
@@ -1496,7 +1503,7 @@ namespace LANVEZO.Desktop
             // The same local check as on saving, without writing the file.
             if (!CheckFields())
             {
-                SimpleDialog.Warn("Трябва да попълните:\n- Тип на заявлението.\n- Тип на индентификатора за осигуряваното лице.\n- Област в адреса за кореспонденция.");
+                SimpleDialog.Warn(CheckFieldsText);
                 return;
             }
 

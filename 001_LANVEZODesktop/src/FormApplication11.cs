@@ -368,8 +368,9 @@ namespace LANVEZO.Desktop
 
                 // When editing, the old file is marked for deletion so that saving replaces it
                 // instead of leaving two copies.
+                // A copy is a new statement: until its first save it has no file of its own.
                 delOldFile = edit;
-                fileSavePath = file;
+                fileSavePath = edit ? file : string.Empty;
             }
             catch
             {

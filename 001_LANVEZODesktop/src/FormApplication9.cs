@@ -76,8 +76,9 @@ namespace LANVEZO.Desktop
                 PopulateForm(saved_9);
 
                 // When editing, saving replaces the file instead of leaving two copies.
+                // A copy is a new statement: until its first save it has no file of its own.
                 delOldFile = edit;
-                fileSavePath = file;
+                fileSavePath = edit ? file : string.Empty;
             }
             catch
             {

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -129,11 +129,62 @@ namespace LANVEZO.Tests
                     Assert.Equal(shown, dialogs.Texts.Count);
                 }
 
-                // A copy leaves out the registry number of the earlier submission.
+                // A copy leaves out the registry number of the earlier submission, and until it
+                // is saved it exports nothing, least of all the original.
                 using (FormApplication10 form = new FormApplication10(company.Company, file))
                 {
                     Assert.Equal("", form.Get<TextBox>("edtNumberInEmployerRegistry").Text);
                     Assert.Equal("Мария", form.Get<TextBox>("edtInsuredFirstName").Text);
+                    form.Press("btnExport");
+                    Assert.Equal("Документът трябва първо да бъде запазен.", dialogs.Texts.Last());
+                    Assert.Equal(BPril10_ZDExported.No, BPril10_ZD.LoadFromFile(file).Exported);
+                }
+            }
+        }
+
+        [Fact]
+        public void UnchosenRequestTypeIsAskedForAndNothingIsSaved()
+        {
+            using (TestCompany company = new TestCompany())
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            using (FormApplication10 form = new FormApplication10(company.Company))
+            {
+                // Application 6 offers several request types and leaves the choice to the user.
+                Choose(form, "cbxNumberOfApplication", 6);
+                Choose(form, "cbxInsuredFlagEgn", 0);
+                form.Get<ComboBox>("cbxEGNRegion").SelectedIndex = 0;
+                form.Press("btnSave");
+                form.Press("btnValidate");
+
+                Assert.Equal(2, dialogs.Texts.Count(t => t.EndsWith("- В качеството на кого лицето иска обезщетението.")));
+                Assert.Empty(Directory.GetFiles(company.Folder, "p10Save*"));
+                form.Press("btnCancel");
+                Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void UntickedItem4AOfBenefit2SaysThePersonHasThePeriod()
+        {
+            using (TestCompany company = new TestCompany())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                using (FormApplication10 form = new FormApplication10(company.Company))
+                {
+                    Fill(form);
+                    Choose(form, "cbxNumberOfApplication", 3);
+                    Choose(form, "cbxRequestEGNType", 2);
+                    form.Press("btnSave");
+                    Assert.DoesNotContain("10104", form.Get<RichTextBox>("rtfResult").Text);
+                }
+
+                string file = Assert.Single(Directory.GetFiles(company.Folder, "p10Save175074752_*.xml"));
+                BPril10_ZDNumberPril10Certificates1 saved = BPril10_ZD.LoadFromFile(file).DocList.Single().Certificates1;
+                Assert.Equal(new[] { Code019.Item9, Code019.Item1 }, new[] { saved.InsuranceRigthsOZM, saved.InsuranceRigthsOZM3A });
+                using (FormApplication10 form = new FormApplication10(company.Company, file, true))
+                {
+                    Assert.False(form.Get<CheckBox>("cbxT3A").Checked);
+                    Assert.False(form.Get<CheckBox>("cbxT3").Checked);
                 }
             }
         }

@@ -112,6 +112,8 @@ namespace LANVEZO.Models.Pril10
         [XmlEnum("13")] Item13,
         [XmlEnum("14")] Item14,
         [XmlEnum("20")] Item20,
+        // Not chosen yet, as the form holds it before the person's capacity is picked.
+        [XmlEnum("")] None,
     }
 
     public enum BPril10_ZDExported
