@@ -94,6 +94,11 @@
       <IDName><ID>2</ID><Name>Декларация за промяна в обстоятелствата</Name></IDName>
       <IDName><ID>3</ID><Name>Удостоверение и декларация за промяна в обстоятелствата</Name></IDName>
     </FlagCertificate>
+    <!-- The forms save 0 when their box "has not the period" is ticked, 1 when the person has it -->
+    <InsurancePeriod>
+      <IDName><ID>0</ID><Name>Няма</Name></IDName>
+      <IDName><ID>1</ID><Name>Има</Name></IDName>
+    </InsurancePeriod>
   </r:lists>
 
   <!-- Element name (or parent/name where the parent changes its meaning) → caption, and the list
@@ -176,18 +181,18 @@
     <f n="RiskInsured" t="Осигурено за съответния риск" list="RiskInsured"/>
     <f n="EmploymentType" t="Правоотношение" list="EmploymentType"/>
     <f n="EploymentDateExpire" t="Правоотношение до"/>
-    <f n="SelfEmploymentType" t="Осигурено като самоосигуряващо се лице" list="YesNo"/>
+    <f n="SelfEmploymentType" t="Осигурено като самоосигуряващо се лице" list="EmploymentType"/>
     <f n="SelfEmploymentDateExpire" t="Регистрация до"/>
     <f n="SelfEmplRiskInsurance" t="Осигурен/а за общо заболяване и майчинство" list="RiskInsured"/>
-    <f n="SixMonthsInsurance" t="Няма 6 месеца осигурителен стаж" list="YesNo"/>
+    <f n="SixMonthsInsurance" t="6 месеца осигурителен стаж" list="InsurancePeriod"/>
     <f n="DateOfAchievingInsuranceRigths" t="Придобива 6 месеца стаж на"/>
-    <f n="InsuranceRigthsOZM" t="Няма 12 месеца осигурителен стаж" list="YesNo"/>
+    <f n="InsuranceRigthsOZM" t="12 месеца осигурителен стаж" list="InsurancePeriod"/>
     <f n="DateOfAchievingInsuranceRigthsOZM" t="Придобива 12 месеца стаж на"/>
-    <f n="InsuranceRigthsOZM3A" t="Няма 6 месеца осигурителен стаж" list="YesNo"/>
+    <f n="InsuranceRigthsOZM3A" t="6 месеца осигурителен стаж" list="InsurancePeriod"/>
     <f n="DateOfAchievingInsuranceRigthsOZM3A" t="Придобива 6 месеца стаж на"/>
-    <f n="SelfEmplInsuranceForRiskOZM" t="Няма 12 месеца осигурителен стаж" list="YesNo"/>
+    <f n="SelfEmplInsuranceForRiskOZM" t="12 месеца осигурителен стаж" list="InsurancePeriod"/>
     <f n="SelfEmplDateOfAchievingRiskOZMRigths" t="Придобива 12 месеца стаж на"/>
-    <f n="SelfEmplInsuranceForRiskOZM2A" t="Няма 6 месеца осигурителен стаж" list="YesNo"/>
+    <f n="SelfEmplInsuranceForRiskOZM2A" t="6 месеца осигурителен стаж" list="InsurancePeriod"/>
     <f n="SelfEmplDateOfAchievingRiskOZMRigths2A" t="Придобива 6 месеца стаж на"/>
     <f n="TypeOfInsured" t="Вид осигурен" list="TypeOfInsured"/>
     <f n="EGNBulCountTOI" t="Брой правоотношения при осигурителя"/>

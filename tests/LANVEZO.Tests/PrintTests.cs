@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
+using LANVEZO.Models;
 using LANVEZO.Models.Pril10;
 using LANVEZO.Models.Pril11;
 using LANVEZO.Models.Pril9;
@@ -39,6 +40,21 @@ namespace LANVEZO.Tests
                 foreach (string text in new[] { "Приложение № " + form, "Мария", "ЕГН/ЛНЧ: </span>" + Statements.MotherEGN, date, codeName, Statements.IBAN })
                 {
                     Assert.Contains(text, preview.Html);
+                }
+            }
+        }
+
+        [Fact]
+        public void PrintSaysWhetherThePersonHasTheSixMonths()
+        {
+            BPril9 statement = Statements.Form9();
+            foreach (var answer in new[] { Tuple.Create(Code019.Не, "Няма"), Tuple.Create(Code019.Да, "Има") })
+            {
+                statement.DocList[0].Certificates.SixMonthsInsurance = answer.Item1;
+                using (var preview = new HTMLPreviewForm(statement.ToXml(), Application.StartupPath + "\\Reports\\pril9.xslt", Encoding.UTF8, true))
+                {
+                    Assert.Contains("6 месеца осигурителен стаж: </span>" + answer.Item2 + "<", preview.Html);
+                    Assert.DoesNotContain("12 месеца осигурителен стаж", preview.Html);
                 }
             }
         }
