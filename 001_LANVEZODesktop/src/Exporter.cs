@@ -45,6 +45,20 @@ namespace LANVEZO.Desktop
         }
 
         /// <summary>
+        /// Whether a form's statement has a saved file, which export and the online service take;
+        /// before its first save the user is told so
+        /// </summary>
+        public static bool IsSaved(string file)
+        {
+            if (file == string.Empty)
+            {
+                SimpleDialog.Warn("Документът трябва първо да бъде запазен.");
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// The place of a file of the company's folder in one of its subfolders (Export,
         /// OnlineExport), under the same name
         /// </summary>

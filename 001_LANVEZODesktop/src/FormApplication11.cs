@@ -678,6 +678,8 @@ namespace LANVEZO.Desktop
                 && cbxEGNRegion.SelectedValue != null;
         }
 
+        private const string CheckFieldsText = "Трябва да попълните:\n- Вид на обезщетението.\n- Тип на идентификатора за осигуряваното лице.\n- Област в адреса за кореспонденция.";
+
         /// <summary>
         /// The statement as the form holds it, with the company's insurer and office data.
         /// </summary>
@@ -1527,7 +1529,7 @@ namespace LANVEZO.Desktop
             // still lets the file be saved.
             if (!CheckFields())
             {
-                SimpleDialog.Warn("Трябва да попълните:\n- Вид на обезщетението.\n- Тип на идентификатора за осигуряваното лице.\n- Област в адреса за кореспонденция.");
+                SimpleDialog.Warn(CheckFieldsText);
                 return;
             }
 
@@ -1573,7 +1575,7 @@ namespace LANVEZO.Desktop
             // The same local check as on saving, without writing the file.
             if (!CheckFields())
             {
-                SimpleDialog.Warn("Трябва да попълните:\n- Вид на обезщетението.\n- Тип на идентификатора за осигуряваното лице.\n- Област в адреса за кореспонденция.");
+                SimpleDialog.Warn(CheckFieldsText);
                 return;
             }
 
@@ -1597,26 +1599,12 @@ namespace LANVEZO.Desktop
         }
 
         /// <summary>
-        /// The file the statement was last saved to, which export and the online service take;
-        /// null, and the user told, before the first save
-        /// </summary>
-        private string SavedFile()
-        {
-            if (fileSavePath == string.Empty)
-            {
-                SimpleDialog.Warn("Документът трябва първо да бъде запазен.");
-                return null;
-            }
-            return fileSavePath;
-        }
-
-        /// <summary>
         /// The saved statement checked by the office's online service, or sent to it, and its
         /// result shown beside the form; a sent statement the office accepts is marked exported.
         /// </summary>
         private void CheckOnline(bool send)
         {
-            string answer = SavedFile() == null ? null : OnlineService.Check(fileSavePath, send);
+            string answer = Exporter.IsSaved(fileSavePath) ? OnlineService.Check(fileSavePath, send) : null;
             if (answer != null)
             {
                 Result11 result = Result11.LoadFromString(answer);
@@ -1660,7 +1648,7 @@ namespace LANVEZO.Desktop
 
         private void btnExport_Click(object sender, EventArgs e)
         {
-            if (SavedFile() != null)
+            if (Exporter.IsSaved(fileSavePath))
             {
                 Exporter.Export(new ApplicationExportModel { path = fileSavePath, item = BPril11_ZD.LoadFromFile(fileSavePath) });
                 SimpleDialog.Info("Документът беше експортиран успешно!");

@@ -607,7 +607,7 @@ namespace LANVEZO.Desktop
 
         private void btnExport_Click(object sender, EventArgs e)
         {
-            if (SavedFile() != null)
+            if (Exporter.IsSaved(fileSavePath))
             {
                 Exporter.Export(new ApplicationExportModel { path = fileSavePath, item = BPril9.LoadFromFile(fileSavePath) });
                 SimpleDialog.Info("Документът беше експортиран успешно!");
@@ -789,26 +789,12 @@ namespace LANVEZO.Desktop
         }
 
         /// <summary>
-        /// The file the statement was last saved to, which export and the online service take;
-        /// null, and the user told, before the first save
-        /// </summary>
-        private string SavedFile()
-        {
-            if (fileSavePath == string.Empty)
-            {
-                SimpleDialog.Warn("Документът трябва първо да бъде запазен.");
-                return null;
-            }
-            return fileSavePath;
-        }
-
-        /// <summary>
         /// The saved statement checked by the office's online service, or sent to it, and its
         /// result shown beside the form; a sent statement the office accepts is marked exported.
         /// </summary>
         private void CheckOnline(bool send)
         {
-            string answer = SavedFile() == null ? null : OnlineService.Check(fileSavePath, send);
+            string answer = Exporter.IsSaved(fileSavePath) ? OnlineService.Check(fileSavePath, send) : null;
             if (answer != null)
             {
                 Result9 result = Result9.LoadFromString(answer);
