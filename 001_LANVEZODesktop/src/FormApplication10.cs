@@ -1392,14 +1392,7 @@ namespace LANVEZO.Desktop
             // The validator writes its findings into result, which the panel then displays.
             Pril10Validator valid = new Pril10Validator(forSave, result);
             valid.Validate();
-            result10ValidationControl.ShowValidation(result, "Локална проверка");
-            // The form grows by the panel's width only the first time, so repeated saves do not
-            // keep widening it.
-            if (!pnlValidation.Visible)
-            {
-                Width = Width + pnlValidation.Width;
-                pnlValidation.Show();
-            }
+            ShowResult(result, "Локална проверка");
             // The file name is p10Save, the insurer's BULSTAT and the time stamp
             // YYYY-DD-M--HH-mm-ss, with the day before the month and the month without a leading
             // zero.
