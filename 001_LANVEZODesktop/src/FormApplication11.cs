@@ -778,11 +778,13 @@ namespace LANVEZO.Desktop
             c1.SelfEmplRiskInsurance = Extensions.ToCode019(Convert.ToInt32(cbxSelfEmplRiskInsurance.SelectedValue));
             c1.SelfEmploymentType = Extensions.ToCode019(Convert.ToInt32(cbxSelfEmploymentType.SelectedValue));
             c1.SelfEmploymentDateExpire = dtpSelfEmploymentDateExpire.ToBDate();
-            // Items 2 and 2A are answered only by ticking that the insurance period is missing
-            // (0); an unticked item is not answered (9).
-            c1.SelfEmplInsuranceForRiskOZM = cbxT3.Checked ? Code019.Item0 : Code019.Item9;
+            // Items 2 and 2A: ticked, the person lacks the insurance period (0). For benefit 2 the
+            // item that applies to the request date (2A from 1.8.2022, 2 before it) answers 1,
+            // has the period, when unticked; an unticked item otherwise is not answered (9).
+            bool from2022 = doc.DateFromRequest.ToDateTime() >= new DateTime(2022, 8, 1);
+            c1.SelfEmplInsuranceForRiskOZM = cbxT3.Checked ? Code019.Item0 : TypeOfBenefit == 2 && !from2022 ? Code019.Item1 : Code019.Item9;
             c1.SelfEmplDateOfAchievingRiskOZMRigths = dtpSelfEmplDateOfAchievingRiskOZMRigths.ToBDate();
-            c1.SelfEmplInsuranceForRiskOZM2A = cbxT3A.Checked ? Code019.Item0 : Code019.Item9;
+            c1.SelfEmplInsuranceForRiskOZM2A = cbxT3A.Checked ? Code019.Item0 : TypeOfBenefit == 2 && from2022 ? Code019.Item1 : Code019.Item9;
             c1.SelfEmplDateOfAchievingRiskOZMRigths2A = dtpSelfEmplDateOfAchievingRiskOZMRigths3A.ToBDate();
             c1.TypeOfInsured = Extensions.ToBPril11_ZDNumberPril11Certificates1TypeOfInsured(Convert.ToInt32(cbxTypeOfInsured.SelectedValue));
             c1.InsuranceTermination = Extensions.ToCode012(Convert.ToInt32(cbxInsuranceTermination.SelectedValue));

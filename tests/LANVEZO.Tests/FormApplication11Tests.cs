@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LANVEZO.Desktop;
 using LANVEZO.Desktop.Controls;
+using LANVEZO.Desktop.Dialog;
 using LANVEZO.Models;
 using LANVEZO.Models.Pril11;
 using Xunit;
@@ -152,6 +153,37 @@ namespace LANVEZO.Tests
 
                 string file = Directory.GetFiles(company.Folder, "p11Save*.xml").Single();
                 Assert.Equal("Мариана", BPril11_ZD.LoadFromFile(file).DocList.Single().Insured.FirstName);
+            }
+        }
+
+        [Fact]
+        public void UntickedItem2AOfBenefit2SaysThePersonHasThePeriod()
+        {
+            using (TestCompany company = new TestCompany())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                using (FormApplication11 form = new FormApplication11(company.Company))
+                {
+                    Fill(form);
+                    Choose(form, "cbxTypeOfBenefit", 2);
+                    Choose(form, "cbxRequestEGNType", 2);
+                    form.Get<TextBox>("edtFamilyNamе").Text = "";
+                    form.Press("btnSave");
+                    string result = form.Get<RichTextBox>("rtfResult").Text;
+                    Assert.DoesNotContain("11095", result);
+                    Assert.DoesNotContain("11097", result);
+                }
+
+                string file = Assert.Single(Directory.GetFiles(company.Folder, "p11Save175074752_*.xml"));
+                BPril11_ZDNumberPril11Certificates1 saved = BPril11_ZD.LoadFromFile(file).DocList.Single().Certificates1;
+                Assert.Equal(new[] { Code019.Item9, Code019.Item1 }, new[] { saved.SelfEmplInsuranceForRiskOZM, saved.SelfEmplInsuranceForRiskOZM2A });
+                // A representative with no name is not offered for choosing.
+                Assert.Empty(FormChoosePerson.Representatives(company.Folder));
+                using (FormApplication11 form = new FormApplication11(company.Company, file, true))
+                {
+                    Assert.False(form.Get<CheckBox>("cbxT3A").Checked);
+                    Assert.False(form.Get<CheckBox>("cbxT3").Checked);
+                }
             }
         }
 

@@ -61,7 +61,9 @@ namespace LANVEZO.Desktop.Dialog
             Read(companyFolder, "p9Save", file => persons.AddRange(BPril9.LoadFromFile(file).DocList.Select(i => i.Representative).Where(i => i != null).Select(i => new RepresentativeModel { FirstName = i.FirstName, SurName = i.SurName, FamilyName = i.FamilyName, Position = i.Position, City = i.City })));
             Read(companyFolder, "p10Save", file => persons.AddRange(BPril10_ZD.LoadFromFile(file).DocList.Select(i => i.Representative).Where(i => i != null).Select(i => new RepresentativeModel { FirstName = i.FirstName, SurName = i.SurName, FamilyName = i.FamilyName, Position = i.Position, City = i.City })));
             Read(companyFolder, "p11Save", file => persons.AddRange(BPril11_ZD.LoadFromFile(file).DocList.Select(i => i.Representative).Where(i => i != null).Select(i => new RepresentativeModel { FirstName = i.FirstName, SurName = i.SurName, FamilyName = i.FamilyName, Position = i.Position, City = i.City })));
-            return persons.GroupBy(i => string.Join("|", i.FirstName, i.SurName, i.FamilyName, i.Position, i.City)).Select(i => i.First()).ToList();
+            // A statement whose representative was left empty saves one with no name; it is left out.
+            return persons.Where(i => !string.IsNullOrWhiteSpace(i.FirstName + i.SurName + i.FamilyName))
+                .GroupBy(i => string.Join("|", i.FirstName, i.SurName, i.FamilyName, i.Position, i.City)).Select(i => i.First()).ToList();
         }
 
         /// <summary>
