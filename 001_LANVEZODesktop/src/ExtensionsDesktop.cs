@@ -109,8 +109,10 @@ namespace LANVEZO.Desktop
                 // The capture is stretched to the full page bounds, so its aspect ratio is not
                 // kept.
                 e.Graphics.DrawImage(bmp, e.PageBounds);
+                bmp.Dispose();
             };
             doc.Print();
+            doc.Dispose();
         }
 
         public static void PrintPanel(this System.Windows.Forms.Panel pnl)
@@ -140,6 +142,8 @@ namespace LANVEZO.Desktop
             }
 
             pd.Dispose();
+            dlgSettings.Dispose();
+            bm.Dispose();
         }
 
         /// <summary>
@@ -165,7 +169,7 @@ namespace LANVEZO.Desktop
             int oldLeft = form.Left;
             int oldTop = form.Top;
             Rectangle panelClientRectangle = panel.DisplayRectangle;
-            Point panelLocation = panel.PointToScreen(panel.Location);
+            Point panelLocation = panel.PointToScreen(Point.Empty);
             // This is the offset of the panel's screen point from the form's origin. For example,
             // an offset of (10, 50) with a 300x800 display area gives a 310x850 form.
             Size padding = new Size(panelLocation.X - form.Location.X, panelLocation.Y - form.Location.Y);
@@ -186,6 +190,7 @@ namespace LANVEZO.Desktop
                 panel.DrawToBitmap(bmp, panelClientRectangle);
                 // Save to a file.
                 bmp.Save(filePath);
+                bmp.Dispose();
             }
             finally
             {

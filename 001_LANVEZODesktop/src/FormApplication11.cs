@@ -375,7 +375,8 @@ namespace LANVEZO.Desktop
             catch
             {
                 SimpleDialog.Error(String.Format("Файлът с име {0} не може да бъде зареден", file));
-                Close();
+                // Closed once shown: closing before then would leave its opener a disposed form.
+                Load += (sender, e) => Close();
             }
         }
 
@@ -1553,15 +1554,15 @@ namespace LANVEZO.Desktop
             // recorded file, so one copy per form remains.
             if (delOldFile)
             {
-                // If the earlier file is already gone, fileSavePath keeps the old path and the new
-                // file is not recorded. A save within the same second as the earlier one has
-                // written over it, and deleting it would lose the statement.
+                // The new file is recorded even when the earlier one is already gone. A save
+                // within the same second as the earlier one has written over it, and deleting it
+                // would lose the statement.
                 if (File.Exists(fileSavePath) && fileSavePath != tempPathToSave)
                 {
                     File.Delete(fileSavePath);
                     Log.Info("Application 11 was removed " + fileSavePath);
-                    fileSavePath = tempPathToSave;
                 }
+                fileSavePath = tempPathToSave;
             }
             else
             {
@@ -1646,6 +1647,7 @@ namespace LANVEZO.Desktop
             // The report stylesheet is loaded from the Reports folder under the startup directory.
             HTMLPreviewForm frm = new HTMLPreviewForm(doc.ToXml(), Application.StartupPath + "\\Reports\\pril11.xslt", Encoding.UTF8, true);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnExport_Click(object sender, EventArgs e)

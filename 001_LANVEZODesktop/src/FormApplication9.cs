@@ -83,7 +83,8 @@ namespace LANVEZO.Desktop
             catch
             {
                 SimpleDialog.Error(String.Format("Файлът с име {0} не може да бъде зареден", file));
-                Close();
+                // Closed once shown: closing before then would leave its opener a disposed form.
+                Load += (sender, e) => Close();
             }
         }
 
@@ -103,6 +104,7 @@ namespace LANVEZO.Desktop
             // The report stylesheet is loaded from the Reports folder under the startup directory.
             HTMLPreviewForm frm = new HTMLPreviewForm (doc.ToXml (),Application.StartupPath + "\\Reports\\pril9.xslt",Encoding.UTF8, true);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private List<PrintItem> RecPanel(Panel aPanel)

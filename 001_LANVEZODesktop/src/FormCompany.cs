@@ -188,10 +188,9 @@ namespace LANVEZO.Desktop {
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
 
             } catch (Exception err) {
-                // Setting DialogResult on a modal form closes it, so a failed save also closes the
-                // dialog. The error is only logged.
-                this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                // A failed save keeps the dialog open with what was entered, and tells the user.
                 Log.Error("Error saving company", err);
+                SimpleDialog.Error("Фирмата не може да бъде записана: " + err.Message);
             }
         }
         #endregion

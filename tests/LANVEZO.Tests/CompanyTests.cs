@@ -126,6 +126,15 @@ namespace LANVEZO.Tests
                 form.Press("btnSave");
                 Assert.Contains("ЕИК не е валидно: 175074753", dialogs.Texts[1]);
                 Assert.NotEqual(DialogResult.OK, form.DialogResult);
+
+                // A folder that can't be made is told of, and the dialog stays open with the data.
+                string taken = Path.Combine(Application.StartupPath, "c_175074752");
+                File.WriteAllText(taken, "");
+                form.Get<TextBox>("edtBULSTAT").Text = "175074752";
+                form.Press("btnSave");
+                File.Delete(taken);
+                Assert.StartsWith("Фирмата не може да бъде записана", dialogs.Texts[2]);
+                Assert.Equal(DialogResult.None, form.DialogResult);
             }
         }
     }

@@ -139,6 +139,15 @@ namespace LANVEZO.Tests
                     Assert.Equal("Документът трябва първо да бъде запазен.", dialogs.Texts.Last());
                     Assert.Equal(BPril10_ZDExported.No, BPril10_ZD.LoadFromFile(file).Exported);
                 }
+
+                // A file gone since it was listed is told of, and its form closes once shown.
+                File.Delete(file);
+                using (FormApplication10 form = new FormApplication10(company.Company, file, true))
+                {
+                    form.Show();
+                    Assert.True(form.IsDisposed);
+                    Assert.StartsWith("Файлът с име", dialogs.Texts.Last());
+                }
             }
         }
 

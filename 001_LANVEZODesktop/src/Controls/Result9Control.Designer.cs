@@ -60,6 +60,11 @@ namespace LANVEZO.Desktop.Controls
             set;
         }
 
+        // Made once for every result shown: the box keeps the font of each piece of its text.
+        private static readonly System.Drawing.Font headerFont = new System.Drawing.Font("Arial", 12);
+        private static readonly System.Drawing.Font boldFont = new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Bold);
+        private static readonly System.Drawing.Font regularFont = new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Regular);
+
         public Result9Control()
         {
             InitializeComponent();
@@ -73,9 +78,6 @@ namespace LANVEZO.Desktop.Controls
         {
             if (errors.Count() > 0)
             {
-                System.Drawing.Font boldFont = new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Bold);
-                System.Drawing.Font regularFont = new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Regular);
-
                 foreach (Error err in errors)
                 {
                     this.rtfResult.AppendText(System.Drawing.Color.Red, boldFont, string.Format("\n{0}", err.Code));
@@ -113,8 +115,7 @@ namespace LANVEZO.Desktop.Controls
         protected void ShowValidation(Error documentStatus, SubmissionErrorsType submissionErrors, System.Collections.Generic.List<System.Collections.Generic.List<Error>> documents, System.Collections.Generic.List<System.Collections.Generic.List<Error>> documentsChanged, String aHeader)
         {
             this.rtfResult.Clear();
-            System.Drawing.Font boldFont = new System.Drawing.Font("Arial", 12);
-            this.rtfResult.AppendText(System.Drawing.Color.Black, boldFont, string.Format("{0}\n", aHeader));
+            this.rtfResult.AppendText(System.Drawing.Color.Black, headerFont, string.Format("{0}\n", aHeader));
             this.IsValid = true;
 
             if (documentStatus.Code == 0)
