@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using LANVEZO.Models;
 using LANVEZO.Models.Pril10;
 using LANVEZO.Models.Pril11;
 using LANVEZO.Models.Pril9;
+using LANVEZO.Models.Result;
 using Xunit;
 
 namespace LANVEZO.Tests
@@ -77,6 +79,32 @@ namespace LANVEZO.Tests
             Assert.True(back.EqualsТо(doc));
             Assert.Equal(Code02.Item2, back.DocList[0].Insured.FlagEGN);
             Assert.Equal(Code012.Item2, back.DocList[0].Certificates1.InsuranceTermination);
+        }
+
+        [Fact]
+        public void StatementWithoutDocumentsDiffersFromOneWithThem()
+        {
+            BPril10_ZD empty = Statements.Form10();
+            empty.DocList = new BPril10_ZDNumberPril10[0];
+
+            Assert.False(Statements.Form10().EqualsТо(empty));
+            Assert.False(empty.EqualsТо(Statements.Form10()));
+        }
+    }
+
+    public class ResultTests
+    {
+        [Fact]
+        public void RejectedChangedDocumentsMakeTheResultInvalid()
+        {
+            var result11 = new Result11();
+            result11.DocumentsChanged.RejectedDocuments.Presentation.Add(new ResultRow11 { Errors = new List<Error> { new Error(11030, "") } });
+            Assert.False(result11.IsValid());
+
+            // A rejected row made without its list of errors counts none.
+            var result10 = new Result10();
+            result10.Documents.RejectedDocuments.Presentation.Add(new ResultRow10());
+            Assert.True(result10.IsValid());
         }
     }
 

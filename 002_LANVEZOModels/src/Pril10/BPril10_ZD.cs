@@ -133,20 +133,24 @@ namespace LANVEZO.Models.Pril10 {
 
         public bool EqualsТо(BPril10_ZD another) {
             var xml1 = this.ToXml();
-            var dateSaved = another.DocList.First().DateSaved;
-            var timeSaved = another.DocList.First().TimeSaved;
+            // Either list may be missing or empty; then there is no save time to leave out.
+            var doc2 = another.DocList == null ? null : another.DocList.FirstOrDefault();
+            if (doc2 == null)
+                return xml1 == another.ToXml();
+            var dateSaved = doc2.DateSaved;
+            var timeSaved = doc2.TimeSaved;
             if (this.DocList != null)
             {
-                var doc1 = this.DocList.First();
+                var doc1 = this.DocList.FirstOrDefault();
                 if (doc1 != null)
                 {
-                    another.DocList.First().DateSaved = this.DocList.First().DateSaved;
-                    another.DocList.First().TimeSaved = this.DocList.First().TimeSaved;
+                    doc2.DateSaved = doc1.DateSaved;
+                    doc2.TimeSaved = doc1.TimeSaved;
                 }
             }
             var xml2 = another.ToXml();
-            another.DocList.First().DateSaved = dateSaved;
-            another.DocList.First().TimeSaved = timeSaved;
+            doc2.DateSaved = dateSaved;
+            doc2.TimeSaved = timeSaved;
             return xml1 == xml2;
         }
     }

@@ -215,20 +215,27 @@ namespace LANVEZO.Models.Pril11
 			// Interlace
 			string lsFirst = this.ToXml<BPril11_ZD>();
 
-			string lsBackupFirst = another.DocList.First().DateSaved;
-			string lsBackupSecond = another.DocList.First().TimeSaved;
-
-			if ((this.DocList != null) && (this.DocList.First() != null))
+			// Either list may be missing or empty; then there is no save time to leave out.
+			BPril11_ZDNumberPril11 loAnother = (another.DocList == null) ? null : another.DocList.FirstOrDefault();
+			if (loAnother == null)
 			{
-				another.DocList.First().DateSaved = this.DocList.First().DateSaved;
-				another.DocList.First().TimeSaved = this.DocList.First().TimeSaved;
+				return (lsFirst == another.ToXml<BPril11_ZD>());
+			}
+
+			string lsBackupFirst = loAnother.DateSaved;
+			string lsBackupSecond = loAnother.TimeSaved;
+
+			if ((this.DocList != null) && (this.DocList.FirstOrDefault() != null))
+			{
+				loAnother.DateSaved = this.DocList.First().DateSaved;
+				loAnother.TimeSaved = this.DocList.First().TimeSaved;
 			}
 
 			// String
 			string lsSecond = another.ToXml<BPril11_ZD>();
 
-			another.DocList.First().DateSaved = lsBackupFirst;
-			another.DocList.First().TimeSaved = lsBackupSecond;
+			loAnother.DateSaved = lsBackupFirst;
+			loAnother.TimeSaved = lsBackupSecond;
 
 			// Return
 			return (lsFirst == lsSecond);

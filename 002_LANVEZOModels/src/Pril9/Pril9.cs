@@ -101,19 +101,24 @@ namespace LANVEZO.Models.Pril9 {
 
         public bool EqualsТо(BPril9 another) {
             string firstText = this.ToXml();
-            string anotherDate = another.DocList.First().DateSaved;
-            string anotherTime = another.DocList.First().TimeSaved;
+            // Either list may be missing or empty; then there is no save time to leave out.
+            BPril9NumberPril9 anotherDoc = another.DocList == null ? null : another.DocList.FirstOrDefault();
+            if (anotherDoc == null) {
+                return firstText == another.ToXml();
+            }
+            string anotherDate = anotherDoc.DateSaved;
+            string anotherTime = anotherDoc.TimeSaved;
 
             if (DocList != null) {
-                BPril9NumberPril9 doc = DocList.First();
+                BPril9NumberPril9 doc = DocList.FirstOrDefault();
                 if (doc != null) {
-                    another.DocList.First().DateSaved = DocList.First().DateSaved;
-                    another.DocList.First().TimeSaved = DocList.First().TimeSaved;
+                    anotherDoc.DateSaved = doc.DateSaved;
+                    anotherDoc.TimeSaved = doc.TimeSaved;
                 }
             }
             string secondText = another.ToXml();
-            another.DocList.First().DateSaved = anotherDate;
-            another.DocList.First().TimeSaved = anotherTime;
+            anotherDoc.DateSaved = anotherDate;
+            anotherDoc.TimeSaved = anotherTime;
             return firstText == secondText;
         }
         

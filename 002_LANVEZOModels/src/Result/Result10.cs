@@ -95,6 +95,12 @@ namespace LANVEZO.Models.Result {
                         result = false;
                     }
                 }
+
+                // So are the errors of the rejected changed documents, as the result panel shows them.
+                if (DocumentsChanged != null && DocumentsChanged.RejectedDocuments.Presentation.Concat(DocumentsChanged.RejectedDocuments.Correction)
+                        .Concat(DocumentsChanged.RejectedDocuments.Deletion).SelectMany(i => i.Errors).Any()) {
+                    result = false;
+                }
             }
 
             return result;
@@ -292,6 +298,6 @@ namespace LANVEZO.Models.Result {
         /// <summary>
         /// Detected errors for the document
         /// </summary>
-        public List<Error> Errors { get; set; }
+        public List<Error> Errors { get; set; } = new List<Error>();
     }
 }
