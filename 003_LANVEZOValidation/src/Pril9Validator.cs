@@ -408,10 +408,9 @@ namespace LANVEZO.Validation
                                 else
                                 {
                                     // Calendar days covered by the row, both ends included. For
-                                    // example, FromDay 3 and ToDay 10 give 8. Convert.ToInt32
-                                    // throws on text that is not a number. Rows with a malformed
-                                    // day are reported above but still reach this line.
-                                    int days = Convert.ToInt32(dtl.ToDay) - Convert.ToInt32(dtl.FromDay) + 1;
+                                    // example, FromDay 3 and ToDay 10 give 8. A malformed day,
+                                    // reported above, counts as 0 here.
+                                    int days = dtl.ToDay.ToIntTryParse() - dtl.FromDay.ToIntTryParse() + 1;
 
                                     if (!String.IsNullOrWhiteSpace(dtl.Days))
                                     {
@@ -600,7 +599,7 @@ namespace LANVEZO.Validation
                         // With FlagJobTransfer not Да, filling any transfer field is tolerated
                         // only when the patient chart number starts with "M", compared ordinally.
                         // Otherwise 9304 is raised.
-                        if (
+                        if (certificates.JobTransfer != null && (
                             certificates.JobTransfer.DateOfJobTransfer.HasValue()
                             || (!String.IsNullOrWhiteSpace(certificates.JobTransfer.OrderNumberOfJobTransfer))
                             || certificates.JobTransfer.DateOfJobTransfer2.HasValue()
@@ -611,7 +610,7 @@ namespace LANVEZO.Validation
                             || certificates.JobTransfer.SalaryMeasureForJobTransferedEnd != Code129.НищоОписано
                             || certificates.JobTransfer.SalaryForJobTransferedEnd.Trim() != ""
                             || certificates.JobTransfer.DateOfJobTransferEnd.HasValue()
-                            )
+                            ))
                         {
                             if (!doc.PatientsChartNumber.StartsWith("M", StringComparison.Ordinal))
                                 AddError(errors, 9304, "");
@@ -642,7 +641,7 @@ namespace LANVEZO.Validation
                         // point.
                         var dt = true;
                         var totalDays = 0;
-                        foreach (var slA in certificates.AnketaSickLeave)
+                        foreach (var slA in certificates.AnketaSickLeave ?? Enumerable.Empty<BPril9NumberPril9CertificatesBSickLeaveAnketa>())
                         {
                             // Anketa rows with every field blank are skipped as empty
                             // placeholders.
@@ -1020,7 +1019,7 @@ namespace LANVEZO.Validation
                                 {
                                     AddError(errors, 9194, "");
                                 }
-                                else if (Convert.ToInt32(certificates.otherBankData.BankCountryCode) == 0 || !CheckOtherBankCountries(certificates.otherBankData.BankCountryCode))
+                                else if (certificates.otherBankData.BankCountryCode.ToIntTryParse() == 0 || !CheckOtherBankCountries(certificates.otherBankData.BankCountryCode))
                                 {
                                     AddError(errors, 9194, "");
                                 }
@@ -1039,10 +1038,10 @@ namespace LANVEZO.Validation
                     else
                     {
                         // When an account is declared already, or not answered, every bank field
-                        // must stay empty: FlagBankAccount Друго, no IBAN and country code 0.
+                        // must stay empty: FlagBankAccount Друго, no IBAN and country code "" or 0.
                         if (!(certificates.FlagBankAccount == Code019.Друго && String.IsNullOrEmpty(certificates.IBAN) &&
-                        String.IsNullOrWhiteSpace(certificates.otherBankData.IBAN) && String.IsNullOrWhiteSpace(certificates.otherBankData.BIC) &&
-                        String.IsNullOrWhiteSpace(certificates.otherBankData.BankName) && Convert.ToInt32(certificates.otherBankData.BankCountryCode) == 0))
+                        String.IsNullOrWhiteSpace(certificates.otherBankData?.IBAN) && String.IsNullOrWhiteSpace(certificates.otherBankData?.BIC) &&
+                        String.IsNullOrWhiteSpace(certificates.otherBankData?.BankName) && (String.IsNullOrWhiteSpace(certificates.otherBankData?.BankCountryCode) || certificates.otherBankData.BankCountryCode == "0")))
                         {
                             AddError(errors, 9307, "");
                         }
@@ -1184,8 +1183,8 @@ namespace LANVEZO.Validation
                                 bool mFamily = false;
                                 bool fFamily = false;
 
-                                mFamily = (child.ChildBirthDoc.MotherData != null && !String.IsNullOrWhiteSpace(child.ChildBirthDoc.MotherData.FamilyName));
-                                fFamily = (child.ChildBirthDoc.FatherData != null && !String.IsNullOrWhiteSpace(child.ChildBirthDoc.FatherData.FamilyName));
+                                mFamily = (child.ChildBirthDoc?.MotherData != null && !String.IsNullOrWhiteSpace(child.ChildBirthDoc.MotherData.FamilyName));
+                                fFamily = (child.ChildBirthDoc?.FatherData != null && !String.IsNullOrWhiteSpace(child.ChildBirthDoc.FatherData.FamilyName));
                                 if (!mFamily && !fFamily)
                                 {
                                     AddError(errors, 9301, $"За дете {child.ChildEGN}");
@@ -1272,8 +1271,8 @@ namespace LANVEZO.Validation
 
                                 bool mFamily = false;
                                 bool fFamily = false;
-                                mFamily = (child.ChildBirthDoc.MotherData != null && !String.IsNullOrWhiteSpace(child.ChildBirthDoc.MotherData.FamilyName));
-                                fFamily = (child.ChildBirthDoc.FatherData != null && !String.IsNullOrWhiteSpace(child.ChildBirthDoc.FatherData.FamilyName));
+                                mFamily = (child.ChildBirthDoc?.MotherData != null && !String.IsNullOrWhiteSpace(child.ChildBirthDoc.MotherData.FamilyName));
+                                fFamily = (child.ChildBirthDoc?.FatherData != null && !String.IsNullOrWhiteSpace(child.ChildBirthDoc.FatherData.FamilyName));
 
                                 // Child flag "9" or "" counts as empty. Any name, birth date,
                                 // other flag or parent family name in a child row raises 9305.
@@ -1324,9 +1323,9 @@ namespace LANVEZO.Validation
 
             if (doc.CodeOperation != Code012WithNone.Заличаване)
             {
-                if (doc.Certificates.TypeOfInsured == BPril9NumberPril9CertificatesTypeOfInsured.Държавен_служител_по_Закона_за_държавния_служител
-                    || doc.Certificates.TypeOfInsured == BPril9NumberPril9CertificatesTypeOfInsured.Служител_по_служебно_правоотношение_в_МВР_и_ГДИН
-                    || doc.Certificates.TypeOfInsured == BPril9NumberPril9CertificatesTypeOfInsured.Лица_заети_с_общественополезен_труд)
+                if (doc.Certificates?.TypeOfInsured == BPril9NumberPril9CertificatesTypeOfInsured.Държавен_служител_по_Закона_за_държавния_служител
+                    || doc.Certificates?.TypeOfInsured == BPril9NumberPril9CertificatesTypeOfInsured.Служител_по_служебно_правоотношение_в_МВР_и_ГДИН
+                    || doc.Certificates?.TypeOfInsured == BPril9NumberPril9CertificatesTypeOfInsured.Лица_заети_с_общественополезен_труд)
                 {
                     // The exempt insured types need an issue date after 2016-01-01. All others
                     // need one after 2007-01-01. Neither may be later than today.
@@ -1457,12 +1456,12 @@ namespace LANVEZO.Validation
                 // One result row per document and section. It is filed by CodeOperation as
                 // rejected if any error was collected, and as accepted otherwise.
                 var student = new ResultRow9();
-                student.FullName = $"{doc.Insured.FirstName} {doc.Insured.SurName} {doc.Insured.FamilyName}";
+                student.FullName = $"{doc.Insured?.FirstName} {doc.Insured?.SurName} {doc.Insured?.FamilyName}";
                 student.PatientsChartNumber = doc.PatientsChartNumber;
                 student.SickLeaveStartDate = doc.SickLeaveStartDate.ToDateTime().ToString("dd-MM-yyyy");
                 student.SickLeaveEndDate = doc.SickLeaveEndDate.ToDateTime().ToString("dd-MM-yyyy");
-                student.FlagEGN = doc.Insured.FlagEGN.ToText();
-                student.EGN = doc.Insured.EGN;
+                student.FlagEGN = doc.Insured?.FlagEGN.ToText();
+                student.EGN = doc.Insured?.EGN;
                 student.CodeOperation = Convert.ToString(doc.CodeOperation.ToInt());
                 student.Number = doc.Number;
 
@@ -1519,12 +1518,12 @@ namespace LANVEZO.Validation
                 ValidateCertificatesChanges(doc, errors);
 
                 var student = new ResultRow9();
-                student.FullName = $"{doc.Insured.FirstName} {doc.Insured.SurName} {doc.Insured.FamilyName}";
+                student.FullName = $"{doc.Insured?.FirstName} {doc.Insured?.SurName} {doc.Insured?.FamilyName}";
                 student.PatientsChartNumber = doc.PatientsChartNumber;
                 student.SickLeaveStartDate = doc.SickLeaveStartDate.ToDateTime().ToString("dd-MM-yyyy");
                 student.SickLeaveEndDate = doc.SickLeaveEndDate.ToDateTime().ToString("dd-MM-yyyy");
-                student.FlagEGN = doc.Insured.FlagEGN.ToText();
-                student.EGN = doc.Insured.EGN;
+                student.FlagEGN = doc.Insured?.FlagEGN.ToText();
+                student.EGN = doc.Insured?.EGN;
                 student.CodeOperation = Convert.ToString(doc.CodeOperation.ToInt());
                 student.Number = doc.Number;
                 if (errors.Count > 0)
@@ -1996,10 +1995,10 @@ namespace LANVEZO.Validation
                 // With BankAccountChanged set to Не, every changed-bank field must stay empty. A
                 // country code of "" or "0" counts as empty.
                 if (doc.CertificateChanges.BankAccountChanged == Code01.Не && !(doc.CertificateChanges.FlagBankAccountChanged == Code019.Друго && String.IsNullOrEmpty(doc.CertificateChanges.IBAN_Changed) &&
-                    String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed.IBAN) && String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed.BIC) &&
-                    String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed.BankName) &&
-                    (String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed.BankCountryCode) || doc.CertificateChanges.otherBankData_Changed.BankCountryCode == "0")
-                    && String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed.DocName) && String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed.DocData)))
+                    String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed?.IBAN) && String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed?.BIC) &&
+                    String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed?.BankName) &&
+                    (String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed?.BankCountryCode) || doc.CertificateChanges.otherBankData_Changed.BankCountryCode == "0")
+                    && String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed?.DocName) && String.IsNullOrWhiteSpace(doc.CertificateChanges.otherBankData_Changed?.DocData)))
                 {
                     AddError(errors, 9443, "");
                 }

@@ -242,6 +242,78 @@ namespace LANVEZO.Tests
         }
 
         [Fact]
+        public void MissingBlocksOfForm9AreReportedNotThrown()
+        {
+            // A change notice alone, without a certificate section: the notice is still checked.
+            var statement = Statements.Form9();
+            statement.DocList[0].FlagCertificate = BPril9NumberPril9FlagCertificate.Бележка_промяна;
+            statement.DocList[0].Certificates = null;
+            var result = new Result9();
+            new Pril9Validator(statement, result).Validate();
+            Assert.Contains(9436, Assert.Single(result.DocumentsChanged.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+
+            // A child with identifier flag 2 and no birth document.
+            statement = Statements.Form9();
+            statement.DocList[0].Certificates.ChildDataFlag = Code01.Да;
+            statement.DocList[0].Certificates.ChildData.BChildData = new[] { new BPril9NumberPril9CertificatesChildDataBChildDataClass { ChildFamilyName = "Петрова", ChildFlagEGN = "2" } };
+            Assert.Contains(9148, Rejected9(statement));
+
+            // No job-transfer block, and no job transfer declared.
+            statement = Statements.Form9();
+            statement.DocList[0].Certificates.JobTransfer = null;
+            result = new Result9();
+            new Pril9Validator(statement, result).Validate();
+            Assert.Single(result.Documents.AcceptedDocuments.Presentation);
+
+            // A questionnaire declared with no questionnaire rows.
+            statement = Statements.Form9();
+            statement.DocList[0].Certificates.Anketa = Code01.Да;
+            statement.DocList[0].Certificates.AnketaSickLeave = null;
+            Assert.Contains(9115, Rejected9(statement));
+
+            // No insured section.
+            statement = Statements.Form9();
+            statement.DocList[0].Insured = null;
+            Assert.Contains(9038, Rejected9(statement));
+
+            // A sick-leave month row whose last day is not a number.
+            statement = Statements.Form9();
+            statement.DocList[0].Certificates.SickLeaveMonths[0].ToDay = "8x";
+            Assert.Contains(9093, Rejected9(statement));
+
+            // An account declared already, and no foreign-bank block.
+            statement = Statements.Form9();
+            statement.DocList[0].Certificates.BankAccountDeclared = Code019.Да;
+            statement.DocList[0].Certificates.FlagBankAccount = Code019.Друго;
+            statement.DocList[0].Certificates.IBAN = "";
+            statement.DocList[0].Certificates.otherBankData = null;
+            result = new Result9();
+            new Pril9Validator(statement, result).Validate();
+            Assert.Single(result.Documents.AcceptedDocuments.Presentation);
+
+            // A change notice with no bank change and no changed foreign-bank block.
+            statement = Statements.Form9();
+            statement.DocList[0].FlagCertificate = BPril9NumberPril9FlagCertificate.Бележка_промяна;
+            statement.DocList[0].CertificateChanges.otherBankData_Changed = null;
+            result = new Result9();
+            new Pril9Validator(statement, result).Validate();
+            Assert.Contains(9436, Assert.Single(result.DocumentsChanged.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+
+            // A foreign bank whose country code is letters.
+            statement = Statements.Form9();
+            statement.DocList[0].Certificates.FlagBankAccount = Code019.Да;
+            statement.DocList[0].Certificates.otherBankData.BankCountryCode = "BG";
+            Assert.Contains(9194, Rejected9(statement));
+        }
+
+        private static int[] Rejected9(BPril9 statement)
+        {
+            var result = new Result9();
+            new Pril9Validator(statement, result).Validate();
+            return Assert.Single(result.Documents.RejectedDocuments.Presentation).Errors.Select(i => i.Code).ToArray();
+        }
+
+        [Fact]
         public void CorrectForm10IsAccepted()
         {
             var result = new Result10();
