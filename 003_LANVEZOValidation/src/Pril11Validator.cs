@@ -111,12 +111,12 @@ namespace LANVEZO.Validation
                     AddError(errors, 11009, OutRes);
                 }
 
-                if (Insurer.BULSTAT != "" && Insurer.BULSTAT.Length != 9 && Insurer.BULSTAT.Length != 11 && Insurer.BULSTAT.Length != 13)
+                if (!string.IsNullOrEmpty(Insurer.BULSTAT) && Insurer.BULSTAT.Length != 9 && Insurer.BULSTAT.Length != 11 && Insurer.BULSTAT.Length != 13)
                 {
                     AddError(errors, 11009, OutRes);
                 }
 
-                if (Insurer.BULSTATKasa != "" && Insurer.BULSTATKasa.Length != 9 && Insurer.BULSTATKasa.Length != 11 && Insurer.BULSTATKasa.Length != 13)
+                if (!string.IsNullOrEmpty(Insurer.BULSTATKasa) && Insurer.BULSTATKasa.Length != 9 && Insurer.BULSTATKasa.Length != 11 && Insurer.BULSTATKasa.Length != 13)
                 {
                     AddError(errors, 11009, OutRes);
                 }
@@ -172,7 +172,7 @@ namespace LANVEZO.Validation
                 AddError(Errors, 11024, "");
             }
             
-            int RequestEGNType = doc.Insured.RequestEGNType.ToIntTryParse();
+            int RequestEGNType = (doc.Insured?.RequestEGNType).ToIntTryParse();
             int TypeOfBenefit = doc.TypeOfBenefit.ToIntTryParse();
             // The benefit type must be listed for the requester type in the nomenclature. A
             // non-numeric value parses to whatever ToIntTryParse returns and will usually fail
@@ -198,9 +198,8 @@ namespace LANVEZO.Validation
             {
                 AddError(Errors, 11026, "");
             }
-            // Convert.ToInt32 throws on a non-numeric benefit type. The null and whitespace guard
-            // does not cover that case.
-            if (!string.IsNullOrWhiteSpace(doc.TypeOfBenefit) && System.Convert.ToInt32(doc.TypeOfBenefit.ToString()) == 8)
+            // A non-numeric benefit type parses to 0 above and is reported with 11037.
+            if (!string.IsNullOrWhiteSpace(doc.TypeOfBenefit) && TypeOfBenefit == 8)
             {
                 DateTime DateFromRequest = doc.DateFromRequest.ToDateTime();
                 if (DateFromRequest.CompareTo(new DateTime(2017, 6, 1)) < 0)
@@ -303,31 +302,32 @@ namespace LANVEZO.Validation
             if (doc.FlagCertificate == BPril11_ZDNumberPril11FlagCertificate._1 || doc.FlagCertificate == BPril11_ZDNumberPril11FlagCertificate._3)
             {
                 ValidateCertificates1(doc, Errors, TypeOfBenefit);
-                CheckCertificates1Rules(doc, Errors, TypeOfBenefit, RequestEGNType);
+                // A missing certificate 1 is reported above (11080); a deletion needs none.
+                if (doc.Certificates1 != null)
+                    CheckCertificates1Rules(doc, Errors, TypeOfBenefit, RequestEGNType);
             }
             if (doc.DateCertificate.ToDateTime() == DateTime.MinValue)
             {
                 AddError(Errors, 11235, "");
             }
             // A document with FlagCertificate 3 produces two result rows, one here and one in the
-            // certificate-2 block below. Both rows share the same Errors list, so errors added by
-            // the certificate-2 checks also show up on this first row, and the row's accepted or
-            // rejected status is fixed before those checks run.
+            // certificate-2 block below. This row is filed, with a copy of the errors found so
+            // far, before the certificate-2 checks run, so their errors show only on the second.
             if (doc.FlagCertificate == BPril11_ZDNumberPril11FlagCertificate._1 || doc.FlagCertificate == BPril11_ZDNumberPril11FlagCertificate._3 || doc.FlagCertificate == BPril11_ZDNumberPril11FlagCertificate._0)
             {
                 ResultRow11 rowOUT1 = new ResultRow11();
-                rowOUT1.FullName = string.Format("{0} {1} {2}", doc.Insured.FirstName, doc.Insured.SurName, doc.Insured.FamilyName);
+                rowOUT1.FullName = string.Format("{0} {1} {2}", doc.Insured?.FirstName, doc.Insured?.SurName, doc.Insured?.FamilyName);
                 rowOUT1.Number = doc.Number;
                 // A benefit type that is missing or unknown leaves TypeOfBenefit empty, because
                 // the exception is swallowed instead of rejecting the row.
                 try { rowOUT1.TypeOfBenefit = string.Format("{0}", Nomenclatures.TypeOfBenefit.Where(i => i.IDName.ID == Convert.ToInt32(doc.TypeOfBenefit)).FirstOrDefault().IDName.Name); } catch { }
-                rowOUT1.FlagEGN = doc.Insured.FlagEGN.ToIDText();
-                rowOUT1.EGN = doc.Insured.EGN;
+                rowOUT1.FlagEGN = doc.Insured?.FlagEGN.ToIDText();
+                rowOUT1.EGN = doc.Insured?.EGN;
                 rowOUT1.CodeOperation = Convert.ToString(doc.CodeOperation.ToInt());
                 rowOUT1.DateFromRequest = doc.DateFromRequest.ToDateTime().ToString("dd-MM-yyyy");
                 if (Errors.Count > 0)
                 {
-                    rowOUT1.Errors = Errors;
+                    rowOUT1.Errors = new List<Error>(Errors);
                     // Operation 0 has already added 11024, so it always ends up in the rejected
                     // Presentation list.
                     switch (doc.CodeOperation)
@@ -358,24 +358,25 @@ namespace LANVEZO.Validation
                     }
                 }
             }
-            // Certificate-2 checks append to the same Errors list that was used for the first row.
-            // With FlagCertificate 3, a document accepted in Documents can still be rejected in
-            // DocumentsChanged, and IsValid stays true from the first pass.
+            // Certificate-2 checks append to the errors of the checks above, so the second row also
+            // carries those. With FlagCertificate 3, a document accepted in Documents can still be
+            // rejected in DocumentsChanged, and is then not valid.
             if (doc.FlagCertificate == BPril11_ZDNumberPril11FlagCertificate._2 || doc.FlagCertificate == BPril11_ZDNumberPril11FlagCertificate._3)
             {
                 ValidateCertificates2(doc, Errors, TypeOfBenefit);
                 CheckCertificates2Rules(doc, Errors, TypeOfBenefit, RequestEGNType);
                 ResultRow11 rowOUT2 = new ResultRow11();
-                rowOUT2.FullName = string.Format("{0} {1} {2}", doc.Insured.FirstName, doc.Insured.SurName, doc.Insured.FamilyName);
+                rowOUT2.FullName = string.Format("{0} {1} {2}", doc.Insured?.FirstName, doc.Insured?.SurName, doc.Insured?.FamilyName);
                 rowOUT2.Number = doc.Number;
                 try { rowOUT2.TypeOfBenefit = string.Format("{0}", Nomenclatures.TypeOfBenefit.Where(i => i.IDName.ID == Convert.ToInt32(doc.TypeOfBenefit)).FirstOrDefault().IDName.Name); } catch { }
-                rowOUT2.FlagEGN = doc.Insured.FlagEGN.ToIDText();
-                rowOUT2.EGN = doc.Insured.EGN;
+                rowOUT2.FlagEGN = doc.Insured?.FlagEGN.ToIDText();
+                rowOUT2.EGN = doc.Insured?.EGN;
                 rowOUT2.CodeOperation = Convert.ToString(doc.CodeOperation.ToInt());
                 rowOUT2.DateFromRequest = doc.DateFromRequest.ToDateTime().ToString("dd-MM-yyyy");
                 if (Errors.Count > 0)
                 {
                     rowOUT2.Errors = Errors;
+                    doc.IsValid = false;
                     switch (doc.CodeOperation)
                     {
                         case Code012WithNone._1:
@@ -465,7 +466,7 @@ namespace LANVEZO.Validation
             }
             if (doc.ChildData != null)
             {
-                int RequestEGNType = doc.Insured.RequestEGNType.ToIntTryParse();
+                int RequestEGNType = (doc.Insured?.RequestEGNType).ToIntTryParse();
                 foreach (var ChildInfo in doc.ChildData)
                 {
                     if (string.IsNullOrWhiteSpace(ChildInfo.ChildFamilyName))
@@ -541,7 +542,9 @@ namespace LANVEZO.Validation
                             {
                                 AddError(errors, 11302, "");
                             }
-                            if (doc.TypeOfBenefit.Equals("9") || doc.TypeOfBenefit.Equals("5"))
+                            // Certificate 1 may be missing: a certificate-2-only document, or
+                            // one reported with 11080.
+                            if ((doc.TypeOfBenefit.Equals("9") || doc.TypeOfBenefit.Equals("5")) && doc.Certificates1 != null)
                             {
                                 DateTime ChildAdoption = doc.Certificates1.ChildDateAdoption.ToDateTime();
                                 if (ChildAdoption.CompareTo(new DateTime(2018, 7, 1)) >= 0)
@@ -1171,17 +1174,16 @@ namespace LANVEZO.Validation
                 if (Cert11s2.BankAccountChanged == Code01._0)
                 {
                     IsValid4 = false;
-                    // Reads the fields of otherBankData_Changed without a null check, so a null
-                    // object here throws instead of adding an error.
+                    // A missing otherBankData_Changed counts as empty.
                     if ((Cert11s2.FlagBankAccountChanged != Code019._2)
                        || (!string.IsNullOrEmpty(Cert11s2.IBAN_Changed))
-                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed.IBAN))
-                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed.BIC))
-                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed.BankName))
-                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed.BankCountryCode)
-                           && Cert11s2.otherBankData_Changed.BankCountryCode != "0")
-                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed.DocName))
-                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed.DocData)))
+                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed?.IBAN))
+                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed?.BIC))
+                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed?.BankName))
+                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed?.BankCountryCode)
+                           && Cert11s2.otherBankData_Changed?.BankCountryCode != "0")
+                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed?.DocName))
+                       || (!string.IsNullOrWhiteSpace(Cert11s2.otherBankData_Changed?.DocData)))
                     {
                         AddError(errors, 11425, "");
                     }
@@ -1384,27 +1386,27 @@ namespace LANVEZO.Validation
                     switch (doc.TypeOfBenefit)
                     {
                         case "1":
-                            if (doc.Insured.RequestEGNType == "9" || doc.Insured.RequestEGNType == "10" || doc.Insured.RequestEGNType == "11" ||
-                                doc.Insured.RequestEGNType == "12" || doc.Insured.RequestEGNType == "14")
+                            if (doc.Insured?.RequestEGNType == "9" || doc.Insured?.RequestEGNType == "10" || doc.Insured?.RequestEGNType == "11" ||
+                                doc.Insured?.RequestEGNType == "12" || doc.Insured?.RequestEGNType == "14")
                             {
                                 AddError(errors, 11025, "");
                             }
-                            if (doc.Insured.RequestEGNType == "8" && doc.Certificates1.FlagStepParent == Code01._0)
+                            if (doc.Insured?.RequestEGNType == "8" && doc.Certificates1.FlagStepParent == Code01._0)
                             {
                                 AddError(errors, 11114, "");
                             }
-                            if ((doc.Insured.RequestEGNType == "1" || doc.Insured.RequestEGNType == "6" || doc.Insured.RequestEGNType == "7" || doc.Insured.RequestEGNType == "8")
+                            if ((doc.Insured?.RequestEGNType == "1" || doc.Insured?.RequestEGNType == "6" || doc.Insured?.RequestEGNType == "7" || doc.Insured?.RequestEGNType == "8")
                                 && doc.Certificates1.FlagAgreement1.ToInt() != 1)
                             {
                                 AddError(errors, 11393, "");
                             }
                             break;
                         case "2":
-                            if (!(doc.Insured.RequestEGNType == "2" || doc.Insured.RequestEGNType == "9"))
+                            if (!(doc.Insured?.RequestEGNType == "2" || doc.Insured?.RequestEGNType == "9"))
                             {
                                 AddError(errors, 11025, "");
                             }
-                            if (doc.Insured.RequestEGNType == "2" && doc.Certificates1.ChildOutOfHospital == Code01._0)
+                            if (doc.Insured?.RequestEGNType == "2" && doc.Certificates1.ChildOutOfHospital == Code01._0)
                             {
                                 AddError(errors, 11160, "");
                             }
@@ -1418,7 +1420,7 @@ namespace LANVEZO.Validation
                             {
                                 AddError(errors, 11166, "");
                             }
-                            if (doc.Insured.RequestEGNType == "9")
+                            if (doc.Insured?.RequestEGNType == "9")
                             {
                                 if (doc.DateFromRequest.ToDateTime() < doc.Certificates1.ChildDateAdoption.ToDateTime())
                                 {
@@ -1434,12 +1436,12 @@ namespace LANVEZO.Validation
                             }
                             break;
                         case "3":
-                            if (!(doc.Insured.RequestEGNType == "2" || doc.Insured.RequestEGNType == "3" || doc.Insured.RequestEGNType == "4" || doc.Insured.RequestEGNType == "12"))
+                            if (!(doc.Insured?.RequestEGNType == "2" || doc.Insured?.RequestEGNType == "3" || doc.Insured?.RequestEGNType == "4" || doc.Insured?.RequestEGNType == "12"))
                             {
                                 AddError(errors, 11025, "");
                             }
-                            if ((doc.Insured.RequestEGNType == "2" || doc.Insured.RequestEGNType == "3" || doc.Insured.RequestEGNType == "4" ||
-                                 doc.Insured.RequestEGNType == "5" || doc.Insured.RequestEGNType == "12")
+                            if ((doc.Insured?.RequestEGNType == "2" || doc.Insured?.RequestEGNType == "3" || doc.Insured?.RequestEGNType == "4" ||
+                                 doc.Insured?.RequestEGNType == "5" || doc.Insured?.RequestEGNType == "12")
                                 && doc.Certificates1.FlagParentInsured == Code01._0)
                             {
                                 AddError(errors, 11112, "");
@@ -1448,13 +1450,13 @@ namespace LANVEZO.Validation
                         case "4":
                             // These requester types are valid for benefit 4. Any other type falls
                             // through to 11025.
-                            if (doc.Insured.RequestEGNType == "3" || doc.Insured.RequestEGNType == "4" || doc.Insured.RequestEGNType == "8" ||
-                                doc.Insured.RequestEGNType == "9" || doc.Insured.RequestEGNType == "10" || doc.Insured.RequestEGNType == "11")
+                            if (doc.Insured?.RequestEGNType == "3" || doc.Insured?.RequestEGNType == "4" || doc.Insured?.RequestEGNType == "8" ||
+                                doc.Insured?.RequestEGNType == "9" || doc.Insured?.RequestEGNType == "10" || doc.Insured?.RequestEGNType == "11")
                                 break;
                             AddError(errors, 11025, "");
                             break;
                         case "5":
-                            if (!(doc.Insured.RequestEGNType == "9" || doc.Insured.RequestEGNType == "4" || doc.Insured.RequestEGNType == "3"))
+                            if (!(doc.Insured?.RequestEGNType == "9" || doc.Insured?.RequestEGNType == "4" || doc.Insured?.RequestEGNType == "3"))
                             {
                                 AddError(errors, 11025, "");
                             }
@@ -1467,32 +1469,32 @@ namespace LANVEZO.Validation
                             }
                             break;
                         case "6":
-                            if (doc.Insured.RequestEGNType == "1" || doc.Insured.RequestEGNType == "6")
+                            if (doc.Insured?.RequestEGNType == "1" || doc.Insured?.RequestEGNType == "6")
                             {
                                 if (doc.Certificates1.FlagToOthersAgreementDuringLeave == Code01._0)
                                 {
                                     AddError(errors, 11111, "");
                                 }
                             }
-                            if (doc.Insured.RequestEGNType == "2" || doc.Insured.RequestEGNType == "3" || doc.Insured.RequestEGNType == "4" || doc.Insured.RequestEGNType == "5")
+                            if (doc.Insured?.RequestEGNType == "2" || doc.Insured?.RequestEGNType == "3" || doc.Insured?.RequestEGNType == "4" || doc.Insured?.RequestEGNType == "5")
                             {
                                 if (doc.Certificates1.FlagParentInsured == Code01._0)
                                 {
                                     AddError(errors, 11112, "");
                                 }
                             }
-                            if (doc.Insured.RequestEGNType == "8" && doc.Certificates1.FlagStepParent == Code01._0)
+                            if (doc.Insured?.RequestEGNType == "8" && doc.Certificates1.FlagStepParent == Code01._0)
                             {
                                 AddError(errors, 11114, "");
                             }
                             break;
                         case "7":
-                            if (!(doc.Insured.RequestEGNType == "1" || doc.Insured.RequestEGNType == "2" ||
-                                 doc.Insured.RequestEGNType == "8" || doc.Insured.RequestEGNType == "9"
-                                 || doc.Insured.RequestEGNType == "10" || doc.Insured.RequestEGNType == "11"
+                            if (!(doc.Insured?.RequestEGNType == "1" || doc.Insured?.RequestEGNType == "2" ||
+                                 doc.Insured?.RequestEGNType == "8" || doc.Insured?.RequestEGNType == "9"
+                                 || doc.Insured?.RequestEGNType == "10" || doc.Insured?.RequestEGNType == "11"
                                 ))
                                 AddError(errors, 11025, "");
-                            if (doc.Insured.RequestEGNType == "1" || doc.Insured.RequestEGNType == "6")
+                            if (doc.Insured?.RequestEGNType == "1" || doc.Insured?.RequestEGNType == "6")
                             {
                                 if (doc.Certificates1.FlagToOthersAgreementDuringLeave == Code01._0)
                                 {
@@ -1500,13 +1502,13 @@ namespace LANVEZO.Validation
                                 }
                             }
 
-                            if (doc.Insured.RequestEGNType == "8" && doc.Certificates1.FlagStepParent == Code01._0)
+                            if (doc.Insured?.RequestEGNType == "8" && doc.Certificates1.FlagStepParent == Code01._0)
                             {
                                 AddError(errors, 11114, "");
                             }
                             break;
                         case "8":
-                            if (!(doc.Insured.RequestEGNType == "2" || doc.Insured.RequestEGNType == "1" || doc.Insured.RequestEGNType == "8"))
+                            if (!(doc.Insured?.RequestEGNType == "2" || doc.Insured?.RequestEGNType == "1" || doc.Insured?.RequestEGNType == "8"))
                             {
                                 AddError(errors, 11025, "");
                             }
@@ -1516,7 +1518,7 @@ namespace LANVEZO.Validation
                             }
                             break;
                         case "9":
-                            if (doc.Insured.RequestEGNType == "11" || doc.Insured.RequestEGNType == "10")
+                            if (doc.Insured?.RequestEGNType == "11" || doc.Insured?.RequestEGNType == "10")
                             {
                                 if (doc.Certificates1.FlagAgreement53 != Code01._1)
                                 {
@@ -1532,7 +1534,7 @@ namespace LANVEZO.Validation
                             }
                             break;
                         case "10":
-                            if (!(doc.Insured.RequestEGNType == "13" || doc.Insured.RequestEGNType == "14"))
+                            if (!(doc.Insured?.RequestEGNType == "13" || doc.Insured?.RequestEGNType == "14"))
                                 AddError(errors, 11025, "");
                             break;
                         default: break;
@@ -1606,7 +1608,7 @@ namespace LANVEZO.Validation
                     }
                     if (doc.Certificates1.ChildAdoption_Court == Code01._1)
                     {
-                        if (doc.Insured.RequestEGNType == "1" || doc.Insured.RequestEGNType == "2" || doc.Insured.RequestEGNType == "7")
+                        if (doc.Insured?.RequestEGNType == "1" || doc.Insured?.RequestEGNType == "2" || doc.Insured?.RequestEGNType == "7")
                         {
                             AddError(errors, 11141, "");
                         }
@@ -1649,7 +1651,7 @@ namespace LANVEZO.Validation
                     }
                     if (doc.Certificates1.ChildAdoption == Code01._1)
                     {
-                        if (doc.Insured.RequestEGNType == "1" || doc.Insured.RequestEGNType == "2" || doc.Insured.RequestEGNType == "7")
+                        if (doc.Insured?.RequestEGNType == "1" || doc.Insured?.RequestEGNType == "2" || doc.Insured?.RequestEGNType == "7")
                         {
                             AddError(errors, 11146, "");
                         }
@@ -1871,14 +1873,14 @@ namespace LANVEZO.Validation
                     }
                     if (doc.Certificates1.BankAccountDeclared != Code019._0)
                     {
-                        // Country code "0" counts as empty. Any other declared bank data when no
-                        // account is declared raises 11388.
+                        // Country code "0" or empty, and a missing otherBankData, count as empty.
+                        // Any other declared bank data when no account is declared raises 11388.
                         if ((doc.Certificates1.FlagBankAccount != Code019._2)
                             || (!string.IsNullOrEmpty(doc.Certificates1.IBAN))
-                            || (!string.IsNullOrWhiteSpace(doc.Certificates1.otherBankData.IBAN))
-                            || (!string.IsNullOrWhiteSpace(doc.Certificates1.otherBankData.BIC))
-                            || (!string.IsNullOrWhiteSpace(doc.Certificates1.otherBankData.BankName)
-                            || (Convert.ToInt32(doc.Certificates1.otherBankData.BankCountryCode) != 0)
+                            || (!string.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.IBAN))
+                            || (!string.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.BIC))
+                            || (!string.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.BankName)
+                            || ((doc.Certificates1.otherBankData?.BankCountryCode).ToIntTryParse() != 0)
                             ))
                         {
                             AddError(errors, 11388, "");
@@ -1887,7 +1889,7 @@ namespace LANVEZO.Validation
                     // Adoption-related benefits and requester types require an adoption date on or
                     // before the request date.
                     if (doc.TypeOfBenefit.Equals("4") || doc.TypeOfBenefit.Equals("5") || doc.TypeOfBenefit.Equals("9") ||
-                       doc.Insured.RequestEGNType == "9" || doc.Insured.RequestEGNType == "10" || doc.Insured.RequestEGNType == "11" || doc.Insured.RequestEGNType == "14")
+                       doc.Insured?.RequestEGNType == "9" || doc.Insured?.RequestEGNType == "10" || doc.Insured?.RequestEGNType == "11" || doc.Insured?.RequestEGNType == "14")
                     {
                         if (!doc.Certificates1.ChildDateAdoption.HasValue())
                         {

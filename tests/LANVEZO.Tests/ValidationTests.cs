@@ -374,6 +374,90 @@ namespace LANVEZO.Tests
         }
 
         [Fact]
+        public void MissingPartsOfForm11AreReportedNotThrown()
+        {
+            // The insurer has no Kasa identifier at all.
+            var statement = Statements.Form11();
+            statement.Insurer.BULSTATKasa = null;
+            var result = new Result11();
+            new Pril11Validator(statement, result).Validate();
+            Assert.Empty(result.SubmissionErrors.Errors);
+            Assert.Single(result.Documents.AcceptedDocuments.Presentation);
+
+            // The insured person's block is left out.
+            statement = Statements.Form11();
+            statement.DocList[0].Insured = null;
+            Assert.Contains(11030, Rejected11(statement));
+
+            // A benefit type that is not a number.
+            statement = Statements.Form11();
+            statement.DocList[0].TypeOfBenefit = "шест";
+            Assert.Contains(11037, Rejected11(statement));
+
+            // Certificate 1 is left out.
+            statement = Statements.Form11();
+            statement.DocList[0].Certificates1 = null;
+            Assert.Contains(11080, Rejected11(statement));
+
+            // No account declared and no other-bank block, then one with an empty country code.
+            statement = Statements.Form11();
+            var cert = statement.DocList[0].Certificates1;
+            cert.BankAccountDeclared = Code019.Item1;
+            cert.FlagBankAccount = Code019.Item9;
+            cert.IBAN = "";
+            cert.otherBankData = null;
+            result = new Result11();
+            new Pril11Validator(statement, result).Validate();
+            Assert.Single(result.Documents.AcceptedDocuments.Presentation);
+            cert.otherBankData = new BPril11_ZDNumberPril11Certificates1OtherBankData { BankCountryCode = "" };
+            result = new Result11();
+            new Pril11Validator(statement, result).Validate();
+            Assert.Single(result.Documents.AcceptedDocuments.Presentation);
+
+            // A certificate-2-only document for benefit 5 without certificate 1.
+            statement = Statements.Form11();
+            statement.DocList[0].FlagCertificate = BPril11_ZDNumberPril11FlagCertificate.Item2;
+            statement.DocList[0].TypeOfBenefit = "5";
+            statement.DocList[0].Certificates1 = null;
+            result = new Result11();
+            new Pril11Validator(statement, result).Validate();
+            Assert.Contains(11037, Assert.Single(result.DocumentsChanged.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+
+            // A certificate-2-only document with no account change and no other-bank block.
+            statement = Statements.Form11();
+            statement.DocList[0].FlagCertificate = BPril11_ZDNumberPril11FlagCertificate.Item2;
+            statement.DocList[0].Certificates2.FlagBankAccountChanged = Code019.Item9;
+            statement.DocList[0].Certificates2.otherBankData_Changed = null;
+            result = new Result11();
+            new Pril11Validator(statement, result).Validate();
+            Assert.Equal(new[] { 11423 }, Assert.Single(result.DocumentsChanged.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+        }
+
+        [Fact]
+        public void FlagThreeDocumentOfForm11FilesEachCertificateInItsOwnRow()
+        {
+            // Certificate 2 left empty: the first row is accepted, the changes row rejected, and
+            // the document is not valid.
+            var statement = Statements.Form11();
+            var doc = statement.DocList[0];
+            doc.FlagCertificate = BPril11_ZDNumberPril11FlagCertificate.Item3;
+            var result = new Result11();
+            new Pril11Validator(statement, result).Validate();
+            Assert.Single(result.Documents.AcceptedDocuments.Presentation);
+            Assert.Contains(11423, Assert.Single(result.DocumentsChanged.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+            Assert.False(doc.IsValid);
+
+            // A certificate-1 error too: the first row keeps only its own errors, the changes row
+            // carries both, and the result is not valid.
+            doc.Certificates1.FlagToOthersAgreementDuringLeave = Code01.Item0;
+            result = new Result11();
+            new Pril11Validator(statement, result).Validate();
+            Assert.Equal(new[] { 11111, 11367 }, Assert.Single(result.Documents.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+            Assert.Equal(new[] { 11111, 11367, 11425, 11423 }, Assert.Single(result.DocumentsChanged.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+            Assert.False(result.IsValid());
+        }
+
+        [Fact]
         public void MistakesThatUsedToThrowAreReported()
         {
             // A child's EGN that carries no date.
