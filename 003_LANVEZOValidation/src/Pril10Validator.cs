@@ -215,9 +215,8 @@ namespace LANVEZO.Validation
             if (doc.CodeOperation == Code012WithNone._0)
                 AddError(errors, 10024); //Липсва код за вид на документа. Необходимо е да се попълни
 
-            // doc.Insured is read here before the null check on Insured further down, so the
-            // Insured block's 10031 branch is reached only if this line did not already fail.
-            Int32 RequestEGNType = doc.Insured.RequestEGNType.ToInt();
+            // A missing Insured gives request type 0 here and is reported as 10031 further down.
+            Int32 RequestEGNType = doc.Insured?.RequestEGNType.ToInt() ?? 0;
             // ToIntTryParse gives an integer even for non-numeric text. That value then fails the
             // nomenclature match below rather than throwing.
             Int32 TypeOfBenefit = doc.TypeOfBenefit.ToIntTryParse();
@@ -237,11 +236,11 @@ namespace LANVEZO.Validation
             // Adoption dates are compared only for these benefit and request types. The request
             // date must not precede the adoption date, and the court decision must not be later
             // than either of them.
-            if (TypeOfBenefit == 4 || TypeOfBenefit == 5 || TypeOfBenefit == 9 
-                || RequestEGNType == 9 || RequestEGNType == 10 || RequestEGNType == 11 || RequestEGNType == 14)
+            if (doc.Certificates1 != null && (TypeOfBenefit == 4 || TypeOfBenefit == 5 || TypeOfBenefit == 9 
+                || RequestEGNType == 9 || RequestEGNType == 10 || RequestEGNType == 11 || RequestEGNType == 14))
             {
-                // Certificates1 is dereferenced here without a null check, so this block depends
-                // on the certificate being present for these types.
+                // The dates come from certificate 1. A document without it (flag 2) skips this
+                // block; for flags 1 and 3 its absence is reported as 10080.
                 if (doc.DateFromRequest.ToDateTime() < doc.Certificates1.ChildDateAdoption.ToDateTime())
                     AddError(errors, 10054); //Невалидни данни за дата на осиновяване
 
@@ -265,10 +264,10 @@ namespace LANVEZO.Validation
 
             #region DateFromRequestOutsideOfPermitedRange
 
-            // The benefit code goes through ToString and Convert.ToInt32, which throws for
-            // non-numeric text, whereas the TypeOfBenefit local above tolerates it. The date
-            // thresholds that follow are earliest allowed request dates per benefit type.
-            if (System.Convert.ToInt32(doc.TypeOfBenefit.ToString()) == 10) 
+            // The benefit code is the TypeOfBenefit local above, so empty or non-numeric text
+            // matches none of these types. The date thresholds that follow are earliest allowed
+            // request dates per benefit type.
+            if (TypeOfBenefit == 10) 
             {
                 DateTime dtFromRequest = doc.DateFromRequest.ToDateTime();
 
@@ -281,7 +280,7 @@ namespace LANVEZO.Validation
 
             }
 
-            if (System.Convert.ToInt32(doc.TypeOfBenefit.ToString()) == 8)
+            if (TypeOfBenefit == 8)
             {
                 DateTime dtFromRequest = doc.DateFromRequest.ToDateTime();
 
@@ -310,7 +309,7 @@ namespace LANVEZO.Validation
             // Rules reporting 10029 share one threshold date but differ in scope. Type 2 applies
             // only with RequestEGNType 9, type 9 always applies, and types 4 and 5 apply only for
             // operation 1 with certificate flag 1.
-            if (System.Convert.ToInt32(doc.TypeOfBenefit.ToString()) == 2
+            if (TypeOfBenefit == 2
                 && RequestEGNType == 9)
             {
                 DateTime dtFromRequest = doc.DateFromRequest.ToDateTime();
@@ -322,7 +321,7 @@ namespace LANVEZO.Validation
 
             }
 
-            if (System.Convert.ToInt32(doc.TypeOfBenefit.ToString()) == 9)
+            if (TypeOfBenefit == 9)
             {
                 DateTime dtFromRequest = doc.DateFromRequest.ToDateTime();
 
@@ -333,7 +332,7 @@ namespace LANVEZO.Validation
 
             }
 
-            if (System.Convert.ToInt32(doc.TypeOfBenefit.ToString()) == 4 &&
+            if (TypeOfBenefit == 4 &&
                 doc.CodeOperation == Code012WithNone._1 &&
                 doc.FlagCertificate == BPril10_ZDNumberPril10FlagCertificate._1)
             {
@@ -346,7 +345,7 @@ namespace LANVEZO.Validation
 
             }
 
-            if (System.Convert.ToInt32(doc.TypeOfBenefit.ToString()) == 5 &&
+            if (TypeOfBenefit == 5 &&
                 doc.CodeOperation == Code012WithNone._1 &&
                 doc.FlagCertificate == BPril10_ZDNumberPril10FlagCertificate._1)
             {
@@ -361,8 +360,8 @@ namespace LANVEZO.Validation
 
             // Both dates are lifted to DateTime?, but neither is null when the comparison runs, so
             // this is an ordinary comparison: leave must not start before the adoption date.
-            if (System.Convert.ToInt32(doc.TypeOfBenefit.ToString()) == 4 ||
-                System.Convert.ToInt32(doc.TypeOfBenefit.ToString()) == 5)
+            if ((TypeOfBenefit == 4 ||
+                TypeOfBenefit == 5) && doc.Certificates1 != null)
             {
                 DateTime? dtLeaveStartDate = doc.Certificates1.LeaveStartDate.ToDateTime();
                 DateTime? dtChildDateAdoption = doc.Certificates1.ChildDateAdoption.ToDateTime();
@@ -384,8 +383,7 @@ namespace LANVEZO.Validation
 
             #region Insured
 
-            // A null Insured reports 10031 here. Row building below still reads doc.Insured, so
-            // the row code assumes Insured is present.
+            // A null Insured reports 10031 here, and its row shows no name or ID.
             if (doc.Insured != null)
             {
                 // Family name is required; first name and surname are optional, but when present
@@ -518,7 +516,7 @@ namespace LANVEZO.Validation
 
                 // The name parts are joined in first, middle, family order with single spaces. A
                 // null part becomes an empty string, which leaves a double space.
-                row.FullName = String.Format("{0} {1} {2}", doc.Insured.FirstName, doc.Insured.SurName, doc.Insured.FamilyName);
+                row.FullName = String.Format("{0} {1} {2}", doc.Insured?.FirstName, doc.Insured?.SurName, doc.Insured?.FamilyName);
             
                 #region Nomenclature mapping
                 // Any failure to find the benefit name is swallowed, so the row keeps its default
@@ -528,8 +526,8 @@ namespace LANVEZO.Validation
                 #endregion
 
                 row.Number = doc.Number;
-                row.FlagEGN = doc.Insured.FlagEGN.ToText();
-                row.EGN = doc.Insured.EGN;
+                row.FlagEGN = doc.Insured?.FlagEGN.ToText();
+                row.EGN = doc.Insured?.EGN;
                 row.CodeOperation = Convert.ToString(doc.CodeOperation.ToInt());
                 // The request date is shown as dd-MM-yyyy. A missing date would show as the
                 // DateTime.MinValue date.
@@ -537,10 +535,9 @@ namespace LANVEZO.Validation
 
                 if (errors.Count > 0)
                 {
-                    // The row holds a reference to the same error list. With flag 3, the
-                    // DocumentsChanged row built below shares this list, so errors added later by
-                    // the certificate-2 checks also show on this row.
-                    row.Errors = errors;
+                    // The row holds a copy of the errors found so far. With flag 3, the
+                    // certificate-2 checks below add theirs to the DocumentsChanged row only.
+                    row.Errors = new List<Error>(errors);
                     // Operation 0 is filed under Presentation, as is operation 1. Any other value
                     // adds no row.
                     switch (doc.CodeOperation)
@@ -564,9 +561,8 @@ namespace LANVEZO.Validation
                 }
                 else
                 {
-                    // IsValid is only ever set to true here and below; this method never resets it
-                    // to false. With flag 3, this row is filed before the certificate-2 checks
-                    // run, so it can be accepted even when those checks later fail.
+                    // With flag 3, this row is filed before the certificate-2 checks run; a
+                    // DocumentsChanged row that they reject makes the document invalid again.
                     doc.IsValid = true;
 
                     switch (doc.CodeOperation)
@@ -607,15 +603,15 @@ namespace LANVEZO.Validation
                 //Декларация за промяна(закрити осигуровки)
                 ResultRow10 row = new ResultRow10();
 
-                row.FullName = String.Format("{0} {1} {2}", doc.Insured.FirstName, doc.Insured.SurName, doc.Insured.FamilyName);
+                row.FullName = String.Format("{0} {1} {2}", doc.Insured?.FirstName, doc.Insured?.SurName, doc.Insured?.FamilyName);
                
                 #region Nomenclature mapping
                 try { row.TypeOfBenefit = String.Format("{0}", Nomenclatures.TypeOfBenefit.Where(i => i.IDName.ID == Convert.ToInt32(doc.TypeOfBenefit)).FirstOrDefault().IDName.Name); } catch { }
                 #endregion
 
                 row.Number = doc.Number;
-                row.FlagEGN = doc.Insured.FlagEGN.ToText();
-                row.EGN = doc.Insured.EGN;
+                row.FlagEGN = doc.Insured?.FlagEGN.ToText();
+                row.EGN = doc.Insured?.EGN;
                 row.CodeOperation = Convert.ToString(doc.CodeOperation.ToInt());
                 row.DateFromRequest = doc.DateFromRequest.ToDateTime().ToString("dd-MM-yyyy");
 
@@ -624,6 +620,7 @@ namespace LANVEZO.Validation
                 if (errors.Count > 0)
                 {
                     row.Errors = errors;
+                    doc.IsValid = false;
                     switch (doc.CodeOperation)
                     {
                         case Code012WithNone._1:
@@ -679,9 +676,11 @@ namespace LANVEZO.Validation
         /// </summary>
         private void CheckCertificates2Rules(BPril10_ZDNumberPril10 doc, List<Error> errors, Int32 TypeOfBenefit, Int32 RequestEGNType)
         {
-            // doc.Certificates2 is used without a null check, so flags 2 and 3 assume the
-            // declaration block is present.
+            // A missing declaration block has no circumstances to check; ValidateCertificates2
+            // reports it.
             var certificate2 = doc.Certificates2;
+            if (certificate2 == null)
+                return;
 
             if (certificate2.ChildFlagAlive == Code01._1 &&
                 !CheckCircumstance(1, TypeOfBenefit, RequestEGNType))
@@ -781,7 +780,8 @@ namespace LANVEZO.Validation
         /// <summary>
         /// Validates the declaration of changes. Deletions (operation 3) skip every check here. The
         /// four booleans record whether dates, other circumstances, the flag set and bank changes
-        /// carry data. When all four are false, the record is empty and gets 10436.
+        /// carry data. When all four are false, or the block is missing, the record is empty and
+        /// gets 10436.
         /// </summary>
         private void ValidateCertificates2(BPril10_ZDNumberPril10 doc, List<Error> errors, Int32 TypeOfBenefit)
         {
@@ -789,6 +789,13 @@ namespace LANVEZO.Validation
 
             if (doc.CodeOperation != Code012WithNone._3)
             {
+                // A missing declaration block holds data for none of items 1-23.
+                if (doc.Certificates2 == null)
+                {
+                    AddError(errors, 10436);
+                    return;
+                }
+
                 // Each of these starts true and is cleared only when its section is found empty. A
                 // section that has data keeps its flag true, which is enough to avoid 10436.
                 Boolean IsEmrytoDates = true;
@@ -1273,18 +1280,19 @@ namespace LANVEZO.Validation
                 }
 
                 // With no bank change declared, the flag must be 2 and every bank field must be
-                // empty. A country code of "0" counts as empty. Anything else gives 10440.
+                // empty. A country code of "0" counts as empty, and so does a missing other-bank
+                // block. Anything else gives 10440.
                 if (certificateChanges.BankAccountChanged == Code01._0)
                 {
                     ibanFlag = false;
                     if (certificateChanges.FlagBankAccountChanged != Code019._2 ||
                         !String.IsNullOrEmpty(certificateChanges.IBAN_Changed) ||
-                        !String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed.IBAN) ||
-                        !String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed.BIC) ||
-                        !String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed.BankName) ||
-                        (!String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed.BankCountryCode) && certificateChanges.otherBankData_Changed.BankCountryCode != "0") ||
-                        !String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed.DocName) ||
-                        !String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed.DocData))
+                        !String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed?.IBAN) ||
+                        !String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed?.BIC) ||
+                        !String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed?.BankName) ||
+                        (!String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed?.BankCountryCode) && certificateChanges.otherBankData_Changed.BankCountryCode != "0") ||
+                        !String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed?.DocName) ||
+                        !String.IsNullOrWhiteSpace(certificateChanges.otherBankData_Changed?.DocData))
                     {
                         AddError(errors, 10440);
                     }
@@ -1321,7 +1329,7 @@ namespace LANVEZO.Validation
                     DateTime LeaveStartDate = doc.Certificates1.LeaveStartDate.ToDateTime(); //В интервала от дата и час до дата и час може да има няколко отпуска с различно основание
                     DateTime LeaveEndDate = doc.Certificates1.LeaveEndDate.ToDateTime(); //В интервала от дата и час до дата и час може да има няколко отпуска с различно основание
 
-                    Int32 RequestEGNType = doc.Insured.RequestEGNType.ToInt();
+                    Int32 RequestEGNType = doc.Insured?.RequestEGNType.ToInt() ?? 0;
 
                     #region TypeOfInsured
 
@@ -1529,7 +1537,7 @@ namespace LANVEZO.Validation
 
                     // BankAccountDeclared 0 requires the bank details that match FlagBankAccount.
                     // Any other declaration requires FlagBankAccount 2 and all bank fields empty
-                    // (10374).
+                    // (10374); a missing other-bank block is empty, as is a country code of 0.
                     if (doc.Certificates1.BankAccountDeclared == Code019._0)
                     {
                         switch (doc.Certificates1.FlagBankAccount)
@@ -1606,8 +1614,9 @@ namespace LANVEZO.Validation
                         }
                     }
                     else if (doc.Certificates1.FlagBankAccount != Code019._2 || !String.IsNullOrEmpty(doc.Certificates1.IBAN)
-                        || !String.IsNullOrWhiteSpace(doc.Certificates1.otherBankData.IBAN) || !String.IsNullOrWhiteSpace(doc.Certificates1.otherBankData.BIC)
-                        || !String.IsNullOrWhiteSpace(doc.Certificates1.otherBankData.BankName) || Convert.ToInt32(doc.Certificates1.otherBankData.BankCountryCode) != 0)
+                        || !String.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.IBAN) || !String.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.BIC)
+                        || !String.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.BankName)
+                        || (!String.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.BankCountryCode) && doc.Certificates1.otherBankData.BankCountryCode.ToIntTryParse(-1) != 0))
                     {
                         AddError(errors, 10374);
                     }
@@ -2080,9 +2089,7 @@ namespace LANVEZO.Validation
                         if (TypeOfBenefit == 2)
                         {
 
-                            // doc.ChildData is read without a null check here; ValidateChildData,
-                            // by contrast, handles a null list.
-                            BPril10_ZDNumberPril10BChildDataClass FirstChildData = doc.ChildData.FirstOrDefault();
+                            BPril10_ZDNumberPril10BChildDataClass FirstChildData = doc.ChildData?.FirstOrDefault();
 
                             if (FirstChildData != null)
                             {
@@ -2144,7 +2151,7 @@ namespace LANVEZO.Validation
                             || (TypeOfBenefit == 5
                             && (RequestEGNType == 9 || RequestEGNType == 3 || RequestEGNType == 4)))
                         {
-                            BPril10_ZDNumberPril10BChildDataClass FirstChildData = doc.ChildData.FirstOrDefault();
+                            BPril10_ZDNumberPril10BChildDataClass FirstChildData = doc.ChildData?.FirstOrDefault();
                             if (FirstChildData != null)
                             {
 
@@ -2351,7 +2358,7 @@ namespace LANVEZO.Validation
         /// </summary>
         private void ValidateChildData(BPril10_ZDNumberPril10 doc, List<Error> errors)
         {
-            Int32 RequestEGNType = doc.Insured.RequestEGNType.ToInt();
+            Int32 RequestEGNType = doc.Insured?.RequestEGNType.ToInt() ?? 0;
             Int32 TypeOfBenefit = doc.TypeOfBenefit.ToIntTryParse();
             if (doc.ChildData != null)
             {
@@ -2460,9 +2467,10 @@ namespace LANVEZO.Validation
 
                         ChildBirthDate = new DateTime(childData.ChildBirthDate.Year.ToIntTryParse(), childData.ChildBirthDate.Month.ToIntTryParse(), childData.ChildBirthDate.Day.ToIntTryParse());
                         RequestDate = new DateTime(doc.DateFromRequest.Year.ToIntTryParse(), doc.DateFromRequest.Month.ToIntTryParse(), doc.DateFromRequest.Day.ToIntTryParse());
-                        // This reads Certificates1 whatever the certificate flag, so benefit 10
-                        // with flag 2 depends on the certificate still being present.
-                        LeaveStartDate = doc.Certificates1.LeaveStartDate.ToDateTime();
+                        // This reads Certificates1 whatever the certificate flag; without it (flag
+                        // 2) the leave start stays unset, as for an empty certificate.
+                        if (doc.Certificates1 != null)
+                            LeaveStartDate = doc.Certificates1.LeaveStartDate.ToDateTime();
 
                         if (Functions.GetEGNAge(ChildBirthDate, RequestDate, 8))
                         {
@@ -2557,7 +2565,7 @@ namespace LANVEZO.Validation
 
                     // For benefits 5 and 9, the 364-day limit is counted from the adoption date,
                     // and only for adoptions on or after the threshold date.
-                    if (TypeOfBenefit == 9 || TypeOfBenefit == 5)
+                    if ((TypeOfBenefit == 9 || TypeOfBenefit == 5) && doc.Certificates1 != null)
                     {
                         DateTime ChildDateAdoption = doc.Certificates1.ChildDateAdoption.ToDateTime();
 
@@ -2624,10 +2632,10 @@ namespace LANVEZO.Validation
 
                             // A parent counts as given only with a non-blank family name. The
                             // family-name checks inside the blocks below therefore never fire, and
-                            // at least one parent is required (10301). childData.ChildBirthDoc is
-                            // dereferenced here before its own null check below.
-                            hasMother = childData.ChildBirthDoc.MotherData != null && !String.IsNullOrWhiteSpace(childData.ChildBirthDoc.MotherData.FamilyName);
-                            hasFather = childData.ChildBirthDoc.FatherData != null && !String.IsNullOrWhiteSpace(childData.ChildBirthDoc.FatherData.FamilyName);
+                            // at least one parent is required (10301). A missing birth document
+                            // gives no parent.
+                            hasMother = childData.ChildBirthDoc != null && childData.ChildBirthDoc.MotherData != null && !String.IsNullOrWhiteSpace(childData.ChildBirthDoc.MotherData.FamilyName);
+                            hasFather = childData.ChildBirthDoc != null && childData.ChildBirthDoc.FatherData != null && !String.IsNullOrWhiteSpace(childData.ChildBirthDoc.FatherData.FamilyName);
 
                             if (hasMother == false && hasFather == false)
                             {
@@ -2713,11 +2721,9 @@ namespace LANVEZO.Validation
                                         AddError(errors, 10076); //Не е попълнен ЕГН на баща
                                     }
 
-                                    // For the father, a FlagEGN of "2" with a bad ID reports the
-                                    // family-name code 10074, not the ID code 10075.
                                     if (childData.ChildBirthDoc.FatherData.FlagEGN.Equals("2") && (childData.ChildBirthDoc.FatherData.EGN == "" || childData.ChildBirthDoc.FatherData.EGN.Length != 10))
                                     {
-                                        AddError(errors, 10074, $"Дете {childData.ChildEGN}");
+                                        AddError(errors, 10075, $"Дете {childData.ChildEGN}"); //Невалиден ЕГН на баща
                                     }
                                 }
                                 else

@@ -1467,7 +1467,8 @@ namespace LANVEZO.Validation
 
                 if (errors.Count > 0)
                 {
-                    student.Errors = errors;
+                    // A copy: the change checks below add their errors to the change row only.
+                    student.Errors = new List<Error>(errors);
                     switch (doc.CodeOperation)
                     {
                         case Code012WithNone.Подаване:
@@ -1487,7 +1488,7 @@ namespace LANVEZO.Validation
                 }
                 else
                 {
-                    // IsValid is set only on acceptance. It is never reset to false here.
+                    // A change row rejected below makes the document invalid again.
                     doc.IsValid = true;
 
                     switch (doc.CodeOperation)
@@ -1529,6 +1530,7 @@ namespace LANVEZO.Validation
                 if (errors.Count > 0)
                 {
                     student.Errors = errors;
+                    doc.IsValid = false;
                     switch (doc.CodeOperation)
                     {
                         case Code012WithNone.Подаване:

@@ -306,6 +306,24 @@ namespace LANVEZO.Tests
             Assert.Contains(9194, Rejected9(statement));
         }
 
+        [Fact]
+        public void CertificateWithRequestOfForm9FilesEachPartInItsOwnRow()
+        {
+            // A correct certificate with an empty change notice: the first row is accepted, the
+            // change row rejected, and the document is not valid.
+            var statement = Statements.Form9();
+            statement.DocList[0].FlagCertificate = BPril9NumberPril9FlagCertificate.Бележка_и_искане;
+            var result = new Result9();
+            new Pril9Validator(statement, result).Validate();
+            Assert.Single(result.Documents.AcceptedDocuments.Presentation);
+            Assert.Contains(9436, Assert.Single(result.DocumentsChanged.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+            Assert.False(statement.DocList[0].IsValid);
+
+            // A certificate error too: the first row keeps only its own.
+            statement.DocList[0].Insured.EGN = "9005141312";
+            Assert.Equal(new[] { 9042 }, Rejected9(statement));
+        }
+
         private static int[] Rejected9(BPril9 statement)
         {
             var result = new Result9();
@@ -341,6 +359,80 @@ namespace LANVEZO.Tests
             Assert.Equal(" Номерът на заявлението не отговаря на вида на обезщетението [NumberOfApplication]", row.Errors[0].Name);
             Assert.Equal("LeavePermissionReason:2 TypeOfBenefit:6 Невалиден вид на отпуск по болест - не е попълнен Вид отпуск [Certificates1.LeavePermissionReason]", row.Errors[1].Name);
             Assert.Equal("Дете 2343100054 Невалидна крайна дата на отпуск [5.2.3]", row.Errors[2].Name);
+        }
+
+        [Fact]
+        public void MissingBlocksOfForm10AreReportedNotThrown()
+        {
+            // No insured person.
+            var form10 = Statements.Form10();
+            form10.DocList[0].Insured = null;
+            Assert.Contains(10031, Rejected10(form10));
+
+            // A child with a birth certificate number as its ID, and no birth document.
+            form10 = Statements.Form10();
+            form10.DocList[0].ChildData[0].ChildFlagEGN = ChildFlagEGN._2;
+            Assert.Contains(10060, Rejected10(form10));
+
+            // No account declared in certificate 1, and no other-bank block.
+            form10 = Statements.Form10();
+            var cert = form10.DocList[0].Certificates1;
+            cert.BankAccountDeclared = Code019._2;
+            cert.FlagBankAccount = Code019._2;
+            cert.IBAN = "";
+            cert.otherBankData = null;
+            Assert.Contains(10130, Rejected10(form10));
+
+            // Benefit 2 without a child list.
+            form10 = Statements.Form10();
+            form10.DocList[0].TypeOfBenefit = "2";
+            form10.DocList[0].ChildData = null;
+            Assert.Contains(10092, Rejected10(form10));
+
+            // An empty benefit type.
+            form10 = Statements.Form10();
+            form10.DocList[0].TypeOfBenefit = "";
+            Assert.Contains(10037, Rejected10(form10));
+
+            // A declaration of changes only (flag 2): without its block, and with no bank change
+            // and no other-bank block.
+            form10 = Statements.Form10();
+            form10.DocList[0].FlagCertificate = BPril10_ZDNumberPril10FlagCertificate._2;
+            form10.DocList[0].Certificates2 = null;
+            Assert.Contains(10436, RejectedChanges10(form10));
+            form10 = Statements.Form10();
+            form10.DocList[0].FlagCertificate = BPril10_ZDNumberPril10FlagCertificate._2;
+            form10.DocList[0].Certificates2.otherBankData_Changed = null;
+            Assert.Contains(10436, RejectedChanges10(form10));
+
+            // An adoption benefit with a declaration of changes only, and no certificate 1.
+            form10 = Statements.Form10();
+            form10.DocList[0].FlagCertificate = BPril10_ZDNumberPril10FlagCertificate._2;
+            form10.DocList[0].TypeOfBenefit = "4";
+            form10.DocList[0].Certificates1 = null;
+            Assert.DoesNotContain(10080, RejectedChanges10(form10));
+        }
+
+        [Fact]
+        public void FlagThreeDocumentOfForm10FilesEachCertificateInItsOwnRow()
+        {
+            // Certificate 1 is correct, the declaration of changes is empty: the first row is
+            // accepted, the changes row rejected, and the document is not valid.
+            var statement = Statements.Form10();
+            statement.DocList[0].FlagCertificate = BPril10_ZDNumberPril10FlagCertificate._3;
+            var result = new Result10();
+            new Pril10Validator(statement, result).Validate();
+            Assert.Single(result.Documents.AcceptedDocuments.Presentation);
+            Assert.Equal(new[] { 10436 }, Assert.Single(result.DocumentsChanged.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+            Assert.False(statement.DocList[0].IsValid);
+            Assert.False(result.IsValid());
+
+            // A certificate-1 error too: the first row keeps only its own error.
+            statement.DocList[0].Certificates1.LeavePermissionReason = "2";
+            result = new Result10();
+            new Pril10Validator(statement, result).Validate();
+            Assert.Equal(new[] { 10082 }, Assert.Single(result.Documents.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
+            Assert.Equal(new[] { 10082, 10436 }, Assert.Single(result.DocumentsChanged.RejectedDocuments.Presentation).Errors.Select(i => i.Code));
         }
 
         [Fact]
@@ -492,6 +584,13 @@ namespace LANVEZO.Tests
             var result = new Result10();
             new Pril10Validator(statement, result).Validate();
             return Assert.Single(result.Documents.RejectedDocuments.Presentation).Errors.Select(i => i.Code).ToArray();
+        }
+
+        private static int[] RejectedChanges10(BPril10_ZD statement)
+        {
+            var result = new Result10();
+            new Pril10Validator(statement, result).Validate();
+            return Assert.Single(result.DocumentsChanged.RejectedDocuments.Presentation).Errors.Select(i => i.Code).ToArray();
         }
 
         private static int[] Rejected11(BPril11_ZD statement)
