@@ -1873,14 +1873,14 @@ namespace LANVEZO.Validation
                     }
                     if (doc.Certificates1.BankAccountDeclared != Code019._0)
                     {
-                        // Country code "0" or empty, and a missing otherBankData, count as empty.
+                        // A country code of 0 or empty, and a missing otherBankData, count as empty.
                         // Any other declared bank data when no account is declared raises 11388.
                         if ((doc.Certificates1.FlagBankAccount != Code019._2)
                             || (!string.IsNullOrEmpty(doc.Certificates1.IBAN))
                             || (!string.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.IBAN))
                             || (!string.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.BIC))
                             || (!string.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.BankName)
-                            || ((doc.Certificates1.otherBankData?.BankCountryCode).ToIntTryParse() != 0)
+                            || (!string.IsNullOrWhiteSpace(doc.Certificates1.otherBankData?.BankCountryCode) && doc.Certificates1.otherBankData.BankCountryCode.ToIntTryParse(-1) != 0)
                             ))
                         {
                             AddError(errors, 11388, "");

@@ -1041,7 +1041,7 @@ namespace LANVEZO.Validation
                         // must stay empty: FlagBankAccount Друго, no IBAN and country code "" or 0.
                         if (!(certificates.FlagBankAccount == Code019.Друго && String.IsNullOrEmpty(certificates.IBAN) &&
                         String.IsNullOrWhiteSpace(certificates.otherBankData?.IBAN) && String.IsNullOrWhiteSpace(certificates.otherBankData?.BIC) &&
-                        String.IsNullOrWhiteSpace(certificates.otherBankData?.BankName) && (String.IsNullOrWhiteSpace(certificates.otherBankData?.BankCountryCode) || certificates.otherBankData.BankCountryCode == "0")))
+                        String.IsNullOrWhiteSpace(certificates.otherBankData?.BankName) && (String.IsNullOrWhiteSpace(certificates.otherBankData?.BankCountryCode) || certificates.otherBankData.BankCountryCode.ToIntTryParse(-1) == 0)))
                         {
                             AddError(errors, 9307, "");
                         }
